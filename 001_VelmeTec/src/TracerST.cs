@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.IO;
+using SWFWUpdater;
 
 namespace VelmeTec
 {
@@ -24,7 +25,7 @@ namespace VelmeTec
         {
             _trace = new TraceSource(sTraceIn);
 
-            MyTraceListener listener = new MyTraceListener(sPathIn, sFileIn);
+            MyTraceListener listener = new MyTraceListener(sPathIn + sFileIn);
             if (sPathIn != null && sFileIn != null )
             {
                 // The path and file name are joined without a separator, so sPathIn must end with

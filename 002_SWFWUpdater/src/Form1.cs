@@ -11,6 +11,7 @@ using DevComponents.DotNetBar;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Globalization;
 using System.Reflection;
+using VelmeTec;
 
 namespace SWFWUpdater
 {
@@ -41,7 +42,7 @@ namespace SWFWUpdater
                 Directory.CreateDirectory(programDataPath);
             }
             trace = TracerST.Instance;
-            trace.SetupTraceSource("SWFWUpdater", programDataPath + "\\SWFWUpdater.log");
+            trace.SetupTraceSource("SWFWUpdater", programDataPath + "\\", "SWFWUpdater.log");
             if(!Directory.Exists(programDataPath + "\\Updates"))
             {
                 trace.LogMsg("Creating Updates Directory at " + programDataPath + "\\Updates");
@@ -138,71 +139,71 @@ namespace SWFWUpdater
             trace.LogMsg("##  RunAfter: " + RunAfter);
             trace.LogMsg("##  Language: " + LanguageIn);
             trace.LogMsg("#########################################################################################");
-            if (LanguageIn == (short)Language.Chinese)
+            if (LanguageIn == (short)Languages.ChineseSimp)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_ChineseCulture;
             }
-            else if (LanguageIn == (short)Language.ChineseTraditional)
+            else if (LanguageIn == (short)Languages.ChineseTrad)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_ChineseTradCulture;
             }
-            else if (LanguageIn == (short)Language.Czech)
+            else if (LanguageIn == (short)Languages.Czech)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_CzechCulture;
             }
-            else if (LanguageIn == (short)Language.Danish)
+            else if (LanguageIn == (short)Languages.Danish)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_DanishCulture;
             }
-            else if (LanguageIn == (short)Language.Dutch)
+            else if (LanguageIn == (short)Languages.Dutch)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_DutchCulture;
             }
-            else if (LanguageIn == (short)Language.Finnish)
+            else if (LanguageIn == (short)Languages.Finnish)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_FinnishCulture;
             }
-            else if (LanguageIn == (short)Language.French)
+            else if (LanguageIn == (short)Languages.French)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_FrenchCulture;
             }
-            else if (LanguageIn == (short)Language.German)
+            else if (LanguageIn == (short)Languages.German)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_GermanCulture;
             }
-            else if (LanguageIn == (short)Language.Greek)
+            else if (LanguageIn == (short)Languages.Greek)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_GreekCulture;
             }
-            else if (LanguageIn == (short)Language.Italian)
+            else if (LanguageIn == (short)Languages.Italian)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_ItalianCulture;
             }
-            else if (LanguageIn == (short)Language.Japanese)
+            else if (LanguageIn == (short)Languages.Japanese)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_JapaneseCulture;
             }
-            else if (LanguageIn == (short)Language.Korean)
+            else if (LanguageIn == (short)Languages.Korean)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_KoreanCulture;
             }
-            else if (LanguageIn == (short)Language.Norwegian)
+            else if (LanguageIn == (short)Languages.Norwegian)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_NorwegianCulture;
             }
-            else if (LanguageIn == (short)Language.Portuguese)
+            else if (LanguageIn == (short)Languages.Protuguese)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_PortugueseCulture;
             }
-            else if (LanguageIn == (short)Language.Russian)
+            else if (LanguageIn == (short)Languages.Russian)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_RussianCulture;
             }
-            else if (LanguageIn == (short)Language.Spanish)
+            else if (LanguageIn == (short)Languages.Spanish)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_SpanishCulture;
             }
-            else if (LanguageIn == (short)Language.Swedish)
+            else if (LanguageIn == (short)Languages.Swedish)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_SwedishCulture;
             }
@@ -497,6 +498,7 @@ namespace SWFWUpdater
 
                         FastZip fsInZip = new FastZip();
                         fsInZip.ExtractZip(downloadedFile, newDFFolder, string.Empty);
+                        s.Close();
                     }
                     // Send Firmware Update
                     if (Directory.Exists(newDFFolder))
@@ -580,7 +582,7 @@ namespace SWFWUpdater
 
         private string GetUpdatesFilePath(string updatesDir, string fileName)
         {
-            string baseDir = Path.GetFullPath(updatesDir).TrimEnd('\\') + "\\";
+            string baseDir = Path.GetFullPath(updatesDir).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             string fullPath = Path.GetFullPath(Path.Combine(baseDir, fileName));
             if (!fullPath.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase))
             {

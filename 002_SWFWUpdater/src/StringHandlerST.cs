@@ -57,6 +57,11 @@ namespace SWFWUpdater
             return sReturn;
         }
 
+        public string Get(string sID)
+        {
+            return GetString(sID);
+        }
+
 
     }
 }
