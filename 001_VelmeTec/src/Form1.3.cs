@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using TalvitecBarcode;
-using TalvitecXMLParser;
 using System.Drawing.Printing;
 using Ionic.Zip;
-using TalvitecUtility;
 
 namespace VelmeTec
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using DevComponents.DotNetBar;
 using VelmeTec.Properties;
-using TraceabilityLogging;
 using System.Windows.Forms;
 
 namespace VelmeTec

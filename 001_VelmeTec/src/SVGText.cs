@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel; // BindingList<>
 using System.Linq;
 using System.Xml.Linq;
+using SWFWUpdater;
 
 namespace VelmeTec
 {

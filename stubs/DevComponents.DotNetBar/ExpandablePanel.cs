@@ -1,6 +1,7 @@
 // Stand-in for DevComponents DotNetBar (served by no registry): a panel that a click on its title folds
 // to the title's height and unfolds again.
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -20,6 +21,9 @@ namespace DevComponents.DotNetBar
         {
             TitlePanel.Dock = DockStyle.Top;
             TitlePanel.Height = 26;
+            TitlePanel.Style.BackColor1.Color = SystemColors.ControlLight;
+            TitlePanel.Style.BorderColor.Color = SystemColors.ControlDark;
+            TitlePanel.Style.BorderWidth = 1;
             TitlePanel.Click += (s, e) => { if (ExpandOnTitleClick) Expanded = !Expanded; };
             Controls.Add(TitlePanel);
         }
