@@ -546,7 +546,7 @@ namespace VelmeTec
 
         private void selectComboBoxEntryByName(string selectTemplateName)
         {
-            comboBoxEx_TemplateName.SelectedIndex = comboBoxEx_TemplateName.FindString(selectTemplateName) != -1 ? comboBoxEx_TemplateName.FindString(selectTemplateName) : 1;
+            comboBoxEx_TemplateName.SelectedIndex = comboBoxEx_TemplateName.FindStringExact(selectTemplateName) != -1 ? comboBoxEx_TemplateName.FindStringExact(selectTemplateName) : 1;
         }
 
         private void updateTemplateNameComboBox()

@@ -133,6 +133,7 @@ namespace VelmeTec
             {
                 _trace.LogMsg("dataGridViewX_BarcodeInList_CellContentClick");
                 dataGridViewX_BarcodeInList.Rows[e.RowIndex].Cells[0].Selected = true;
+                dataGridViewX_BarcodeInList.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 _svgT.UpdateInputOutputLogSVG();
             }
         }

@@ -8,6 +8,7 @@ using Ionic.Zip;
 using System.Drawing;
 using System.IO;
 using Application = System.Windows.Forms.Application;
+using SWFWUpdater;
 
 #endregion
 

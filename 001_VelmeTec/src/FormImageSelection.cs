@@ -6,6 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Application = System.Windows.Forms.Application;
+using SWFWUpdater;
 
 #endregion
 

@@ -244,7 +244,7 @@ namespace VelmeTec
             component.MyXmlNode.Remove();
             _components.Remove(component);
             CurrentComponent = (_components.Count == 0) ? null : _components[Math.Max(0, index - 1)];
-            Save();
+            UpdateInputOutputLogSVG();
             filesToDelete = UnusedImageFiles(usedBefore);
         }
 
