@@ -419,13 +419,15 @@ namespace VelmeTec
 
         private void ButtonXComponentMoveDownClick(Object sender, EventArgs e)
         {
-            // SelectedIndices[0] requires a selected component.
+            // Without a selected component there is nothing to move.
+            if (listViewEx_Components.SelectedIndices.Count == 0) return;
             _svgT.MoveComponent(listViewEx_Components.SelectedIndices[0], MoveDirection.Down);
             MoveListViewItems(listViewEx_Components, MoveDirection.Down);
         }
 
         private void ButtonXComponentMoveUpClick(Object sender, EventArgs e)
         {
+            if (listViewEx_Components.SelectedIndices.Count == 0) return;
             _svgT.MoveComponent(listViewEx_Components.SelectedIndices[0], MoveDirection.Up);
             MoveListViewItems(listViewEx_Components, MoveDirection.Up);
         }
@@ -469,12 +471,12 @@ namespace VelmeTec
                         // First close app if it is running already due to a known issue.
                         CloseProcess(Settings.Default.OEMPrintingAppName);
 
-                        // The path and both arguments are quoted so that paths containing spaces
-                        // reach the process as single arguments.
-                        var borderedAppLocation = "\"" + appLocation + "\"";
+                        // Both arguments are quoted so that paths containing spaces reach the
+                        // process as single arguments. The exe path goes unquoted: it is the file
+                        // name itself, and Mono looks for a quoted name literally.
                         _trace.LogMsg("Start Process: " + appLocation + "\"" + _svgT.SVGFilename + "\" \"" +
                                   Settings.Default.LastTemplatePrinter + "\"");
-                        Process.Start(borderedAppLocation, "\"" + _svgT.SVGFilename + "\" \"" +
+                        Process.Start(appLocation, "\"" + _svgT.SVGFilename + "\" \"" +
                                                            Settings.Default.LastTemplatePrinter + "\"");
                         // Set to Wait Cursor, in the event that the user clicks on this button again while the app is starting prior to the app being put in focus.
                         _trace.LogMsg("Program launch requested. Set to wait cursor.");
@@ -768,6 +770,8 @@ namespace VelmeTec
                     }
                 }
             }
+            // A template without components has nothing to drag.
+            if (_svgT.CurrentComponent == null) return;
             _fDragging = true;
             // Read after the list selection above, so if selecting the item changes
             // CurrentComponent, the offset belongs to the component just chosen.

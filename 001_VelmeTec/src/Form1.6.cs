@@ -492,15 +492,22 @@ namespace VelmeTec
             }
             panelEx_NoComponents_withPrintBar.Hide();
             superTabControl_ComponentLayouts.Show();
+            // The location box lies on the Layout tab, in front of the component tabs; the
+            // Input-Output tab and the list tabs cover that place and send it to the back.
             groupPanel_LocationScroll.Show();
+            if (superTabItem_MainLayout.IsSelected)
+            {
+                groupPanel_LocationScroll.BringToFront();
+            }
 
             // A component that has a list opens on its list.
             if (component.ComponentType == SVGComponentType.Text)
             {
                 if (((SVGText)component).ListView)
                 {
-                    InitTextListTabUI();
+                    // The list's grid makes its columns only once it is shown, so the tab comes first.
                     superTabControl_ComponentLayouts.SelectedTab = superTabItem_LayoutTextList;
+                    InitTextListTabUI();
                 }
                 else
                 {
@@ -766,8 +773,8 @@ namespace VelmeTec
             _trace.LogMsg("buttonX_CreateTextList_Click");
 
             _svgT.SetListView(true);
-            InitTextListTabUI();
             superTabControl_ComponentLayouts.SelectedTab = superTabItem_LayoutTextList;
+            InitTextListTabUI();
         }
 
         private void ButtonXTextListBackClick(object sender, EventArgs e)
@@ -782,6 +789,7 @@ namespace VelmeTec
         private void InitTextListTabUI()
         {
             var text = (SVGText)_svgT.CurrentComponent;
+            groupPanel_LocationScroll.SendToBack();
             _fUpdatingUI = true;
             // The grid shows the component's list itself, so adds, moves and deletes appear at once.
             dataGridViewX_TextList.DataSource = text.TextListOptionList;
@@ -957,6 +965,11 @@ namespace VelmeTec
         private void InitShapeTabUI()
         {
             var shape = (SVGShape)_svgT.CurrentComponent;
+            // Back from the list tab, the location box comes to the front again.
+            if (superTabItem_MainLayout.IsSelected)
+            {
+                groupPanel_LocationScroll.BringToFront();
+            }
             _fUpdatingUI = true;
             textBoxX_shapeComponentName.Text = shape.ComponentName;
             comboBoxEx_Shape.SelectedIndex = (int)shape.ShapeType;
@@ -1035,6 +1048,10 @@ namespace VelmeTec
         private void InitImageTabUI()
         {
             var image = (SVGImage)_svgT.CurrentComponent;
+            if (superTabItem_MainLayout.IsSelected)
+            {
+                groupPanel_LocationScroll.BringToFront();
+            }
             _fUpdatingUI = true;
             textBoxX_imageComponentName.Text = image.ComponentName;
             integerInput_imageWidth.Value = image.SizeX;
@@ -1223,19 +1240,9 @@ namespace VelmeTec
             dataGridViewX_BarcodeInList.DataSource = (_svgT != null) ? _svgT.BarcodeInGrid() : null;
             dataGridViewX_BarcodeOutList.DataSource = (_svgT != null) ? _svgT.BarcodeOutGrid() : null;
             dataGridViewX_LogList.DataSource = (_svgT != null) ? _svgT.LogGrid() : null;
-            foreach (DataGridView grid in new DataGridView[] { dataGridViewX_BarcodeInList, dataGridViewX_BarcodeOutList, dataGridViewX_LogList })
+            if (superTabItem_MainInputOutput.IsSelected)
             {
-                if (grid.Columns.Contains("Name"))
-                {
-                    grid.Columns["Name"].HeaderText = _myString.Get("Name");
-                    grid.Columns["Name"].ReadOnly = true;
-                    grid.Columns["Name"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-                }
-                // Only an input field can be locked; there the flag is edited in the grid.
-                if (grid != dataGridViewX_BarcodeInList && grid.Columns.Contains("Locked"))
-                {
-                    grid.Columns["Locked"].Visible = false;
-                }
+                groupPanel_LocationScroll.SendToBack();
             }
             UpdateInputOutputUI();
         }
@@ -1259,6 +1266,22 @@ namespace VelmeTec
             dataGridViewX_BarcodeInList.Visible = !noItems;
             dataGridViewX_BarcodeOutList.Visible = !noItems;
             dataGridViewX_LogList.Visible = !noItems;
+
+            // A bound grid makes its columns only once it is shown, so they are set up here.
+            foreach (DataGridView grid in new DataGridView[] { dataGridViewX_BarcodeInList, dataGridViewX_BarcodeOutList, dataGridViewX_LogList })
+            {
+                if (grid.Columns.Contains("Name"))
+                {
+                    grid.Columns["Name"].HeaderText = _myString.Get("Name");
+                    grid.Columns["Name"].ReadOnly = true;
+                    grid.Columns["Name"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                }
+                // Only an input field can be locked; there the flag is edited in the grid.
+                if (grid != dataGridViewX_BarcodeInList && grid.Columns.Contains("Locked"))
+                {
+                    grid.Columns["Locked"].Visible = false;
+                }
+            }
         }
 
         private void ButtonXAddBarcodeInputClick(object sender, EventArgs e)

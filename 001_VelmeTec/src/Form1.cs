@@ -738,21 +738,14 @@ namespace VelmeTec
                     //Image Item
                     if (_svgT.CurrentComponent.ComponentType == SVGComponentType.Image)
                     {
-                        //Delete the image file itself from the template folder
-                        try
+                        //delete from the component list, then the image file itself from the
+                        // template folder unless another entry or image component still uses it
+                        string[] filesToDelete;
+                        _svgT.DeleteImageOption(myIndex, out filesToDelete);
+                        if (filesToDelete != null)
                         {
-                            _trace.LogMsg("Attempt to delete image: " + _currentTemplateFolder + _svgT.GetImagesListOption(myIndex).path);
-                            // The path must be read before DeleteImageOption removes the option. A
-                            // failed file delete is only logged, and the list entry is still
-                            // removed.
-                            File.Delete(_currentTemplateFolder + _svgT.GetImagesListOption(myIndex).path);
+                            DeleteFiles(filesToDelete);
                         }
-                        catch (Exception exep)
-                        {
-                            _trace.LogMsg(exep.Message);
-                        }
-                        //delete from the component list
-                        _svgT.DeleteImageOption(myIndex);
                     }
                     else
                     {

@@ -465,7 +465,7 @@ namespace VelmeTec
 
         /// <summary>
         /// Changing the type rewrites the desc marker and attributes; the show/hide checkbox flag is
-        /// written again, and a placeholder is made transparent.
+        /// written again, and a placeholder is made transparent while other types follow Hide Always.
         /// </summary>
         public void UpdateTextType(TextTypes textType)
         {
@@ -473,6 +473,7 @@ namespace VelmeTec
             text.TextType = textType;
             if (text.ShowHideCheckbox) text.ShowHideCheckbox = true;
             if (textType == TextTypes.PlaceholderText) text.SetTextTypeAttributes(textType);
+            else text.HideText = text.HideText;
             Save();
         }
 
@@ -707,11 +708,14 @@ namespace VelmeTec
             SaveImagesList();
         }
 
-        // The image file itself is deleted by the caller.
-        public void DeleteImageOption(int index)
+        // The image file itself is deleted by the caller: filesToDelete gets the files that no
+        // component or entry uses any more (full paths), or null.
+        public void DeleteImageOption(int index, out string[] filesToDelete)
         {
+            List<string> usedBefore = UsedImageFiles();
             ((SVGImage)CurrentComponent).ImagesListOptionList.RemoveAt(index);
             SaveImagesList();
+            filesToDelete = UnusedImageFiles(usedBefore);
         }
 
         public bool MoveImageOption(int index, Direction direction)
