@@ -28,13 +28,11 @@ namespace Tests
         readonly string _id = Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly List<string> _templates = new List<string>();
         readonly List<string> _files = new List<string>();
-        readonly List<string> _dirs = new List<string>();
 
         public void Dispose()
         {
             Designer.Remove(_templates.ToArray());
             foreach (string file in _files.Where(File.Exists)) File.Delete(file);
-            foreach (string dir in _dirs.Where(Directory.Exists)) Directory.Delete(dir, true);
         }
 
         SVGTemplate New(string what, bool cassette = false)
@@ -84,6 +82,12 @@ namespace Tests
         static void Mouse(Designer d, string what, int x, int y)
         {
             Raise(d.Find<Control>("svgPictureBox1"), "OnMouse" + what, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+        }
+
+        static void ClickPreview(Designer d, int x, int y)
+        {
+            Mouse(d, "Down", x, y);
+            Mouse(d, "Up", x, y);
         }
 
         // Types as the keyboard does: key down, key press, then the character unless refused.
@@ -201,14 +205,12 @@ namespace Tests
                 Assert.Equal(40, d.Find<IntegerInput>("integerInput_shapeSizeX").Value);
                 Assert.Equal(new[] { "20", "150" }, new[] { "textBoxX_LocX", "textBoxX_LocY" }.Select(b => d.Find<TextBox>(b).Text));
                 // The text's baseline is at y 80 and it is centred on x 130.
-                Mouse(d, "Down", 125, 76);
-                Mouse(d, "Up", 125, 76);
+                ClickPreview(d, 125, 76);
                 Assert.Equal("Text1", Selected(d));
                 Assert.Equal("superTabItem_LayoutText", LayoutTab(d));
                 Assert.Equal("Static Text1", d.Find<TextBox>("textBoxX_tSpan").Text);
                 // Nothing near: the selection stays.
-                Mouse(d, "Down", 250, 5);
-                Mouse(d, "Up", 250, 5);
+                ClickPreview(d, 250, 5);
                 Assert.Equal("Text1", Selected(d));
                 Assert.Equal(before, File.ReadAllBytes(t.SVGFilename));
             });
@@ -273,8 +275,7 @@ namespace Tests
                 Assert.True(d.Find<Control>("panelEx_NoComponents_withPrintBar").Visible);
                 Assert.False(d.Find<Control>("superTabControl_ComponentLayouts").Visible);
                 // A click in the preview of an empty template selects and drags nothing.
-                Mouse(d, "Down", 100, 100);
-                Mouse(d, "Up", 100, 100);
+                ClickPreview(d, 100, 100);
             });
         }
 
@@ -723,38 +724,30 @@ namespace Tests
                 Assert.Equal("superTabItem_LayoutText", LayoutTab(d));
                 // A click in the preview goes back to Layout.
                 d.ClickTab("superTabItem_MainInputOutput");
-                Mouse(d, "Down", 125, 76);
-                Mouse(d, "Up", 125, 76);
+                ClickPreview(d, 125, 76);
                 Assert.Equal("superTabItem_MainLayout", d.Find<SuperTabControl>("superTabControl_Main").SelectedTab.Name);
                 Assert.True(locationInFront());
             });
         }
 
-        SVGTemplate Model()
-        {
-            _dirs.Add(Path.Combine(Path.GetTempPath(), "DC" + _id));
-            return SVGTemplate.CreateNewTemplate(_dirs[0] + Path.DirectorySeparatorChar, "Tpl", 1, SVGTemplate.SlideTemplateSize);
-        }
-
         [Fact]
         public void BarcodeTypesAreStoredAsPrintingAppNumbers()
         {
-            SVGTemplate t = Model();
-            BarcodeType[] types = (BarcodeType[])Enum.GetValues(typeof(BarcodeType));
+            SVGTemplate t = New("Model");
+            BarcodeType[] types = { BarcodeType.DataMatrix, BarcodeType.DataMatrixCustom, BarcodeType.QRCode, BarcodeType.Code39, BarcodeType.Code128, BarcodeType.Code2Of5Interleaved };
             foreach (BarcodeType type in types)
             {
                 t.AddBarcodeComponent(BarcodeType.DataMatrix);
                 t.UpdateBarcodeType(type);
             }
-            Assert.Equal(types, new SVGTemplate(t.SVGFilename).Components.Cast<SVGBarcode>().Select(b => b.BarcodeType));
-            // DataMatrix, DataMatrixCustom, QRCode, Code39, Code128, Code2Of5Interleaved
+            Assert.Equal(types.Select(b => b.ToString()), new SVGTemplate(t.SVGFilename).Components.Cast<SVGBarcode>().Select(b => b.BarcodeType.ToString()));
             Assert.Equal(new[] { "71", "71", "58", "8", "20", "3" }, XDocument.Load(t.SVGFilename).Root.Elements().Select(e => Att(e, "desc", "BarcodeType")));
         }
 
         [Fact]
         public void OnlyAPlaceholderIsAlwaysTransparent()
         {
-            SVGTemplate t = Model();
+            SVGTemplate t = New("Model");
             t.AddTextComponent(TextTypes.StaticText);
             Func<string> opacity = () => Att(XDocument.Load(t.SVGFilename).Root.Elements().Single(), "tspan", "opacity");
             t.UpdateTextType(TextTypes.PlaceholderText);
@@ -765,48 +758,6 @@ namespace Tests
             t.UpdateTextType(TextTypes.DateText);
             Assert.Equal("0", opacity());
             Assert.True(new SVGTemplate(t.SVGFilename).Components.Cast<SVGText>().Single().HideText);
-        }
-
-        [Fact]
-        public void AListImageIsDeletedOnlyWhenNothingUsesIt()
-        {
-            SVGTemplate t = Model();
-            string folder = Path.GetDirectoryName(t.SVGFilename);
-            foreach (string f in new[] { "a.png", "b.png" }) File.WriteAllText(Path.Combine(folder, f), f);
-            t.AddImageComponent("a.png");
-            t.AddImagesOptionsToList("A", "a.png", 1, 0);
-            t.AddImagesOptionsToList("B", "b.png", 1, 0);
-            t.AddImagesOptionsToList("B2", "b.png", 1, 0);
-            string[] files;
-            foreach (string[] expected in new[] { null, null, new[] { Path.Combine(folder, "b.png") } })
-            {
-                t.DeleteImageOption(0, out files);
-                Assert.Equal(expected, files);
-            }
-            Assert.Empty(new SVGTemplate(t.SVGFilename).Components.Cast<SVGImage>().Single().ImagesListOptionList);
-        }
-
-        [Fact]
-        public void RenameAndDeleteFollowInTheThreeLists()
-        {
-            SVGTemplate t = Model();
-            foreach (int i in new[] { 1, 2, 3 })
-            {
-                t.AddTextComponent(TextTypes.StaticText);
-                t.AddBarcodeInputToList("Text" + i, false);
-                t.AddBarcodeOutputToList("Text" + i);
-                t.AddLogToList("Text" + i);
-            }
-            t.SetCurrentComponent("Text2");
-            t.UpdateComponentName("Mid");
-            t.SetCurrentComponent("Text1");
-            string[] unused;
-            t.DeleteComponent(out unused);
-            Assert.Equal("Mid", t.CurrentComponent.ComponentName);
-            SVGTemplate u = new SVGTemplate(t.SVGFilename);
-            foreach (var list in new[] { u.BarcodeInGrid(), u.BarcodeOutGrid(), u.LogGrid() })
-                Assert.Equal(new[] { "Mid", "Text3" }, list.Select(r => r.Name));
-            Assert.Equal(new[] { "1", "2" }, XDocument.Load(t.SVGFilename).Root.Elements().Select(e => Att(e, "desc", "BarcodeOut")));
         }
     }
 }

@@ -436,9 +436,9 @@ namespace VelmeTec
             // 
             this.pictureBox_imageSelected.BackColor = System.Drawing.Color.White;
             this.pictureBox_imageSelected.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox_imageSelected.Location = new System.Drawing.Point(373, 162);
+            this.pictureBox_imageSelected.Location = new System.Drawing.Point(373, 176);
             this.pictureBox_imageSelected.Name = "pictureBox_imageSelected";
-            this.pictureBox_imageSelected.Size = new System.Drawing.Size(170, 78);
+            this.pictureBox_imageSelected.Size = new System.Drawing.Size(170, 64);
             this.pictureBox_imageSelected.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox_imageSelected.TabIndex = 41;
             this.pictureBox_imageSelected.TabStop = false;
