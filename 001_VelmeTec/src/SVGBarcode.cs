@@ -8,15 +8,11 @@ namespace VelmeTec
     /// BarcodeType (the AllBarcodes number), DataMatrixSize and ModuleSize attributes. A DataMatrix
     /// with a size other than Default is the custom DataMatrix.
     /// </summary>
-    class SVGBarcode : SVGComponent
+    class SVGBarcode : SVGBoxComponent
     {
         private BarcodeType _barcodeType;
         private DataMatrixSize _dataMatrixSize;
         private int _moduleSize;
-        private int _locationX;
-        private int _locationY;
-        private int _sizeX;
-        private int _sizeY;
 
         public BarcodeType BarcodeType
         {
@@ -54,30 +50,6 @@ namespace VelmeTec
             }
         }
 
-        public override int LocationX
-        {
-            get { return _locationX; }
-            set { _locationX = value; SetAttribute(SVGAttKey.X, null, value.ToString()); }
-        }
-
-        public override int LocationY
-        {
-            get { return _locationY; }
-            set { _locationY = value; SetAttribute(SVGAttKey.Y, null, value.ToString()); }
-        }
-
-        public int SizeX
-        {
-            get { return _sizeX; }
-            set { _sizeX = value; SetAttribute(SVGAttKey.Width, null, value.ToString()); }
-        }
-
-        public int SizeY
-        {
-            get { return _sizeY; }
-            set { _sizeY = value; SetAttribute(SVGAttKey.Height, null, value.ToString()); }
-        }
-
         public SVGBarcode(string componentName, BarcodeType barcodeType)
             : base(componentName)
         {
@@ -85,8 +57,6 @@ namespace VelmeTec
             _barcodeType = barcodeType;
             _dataMatrixSize = (barcodeType == BarcodeType.DataMatrixCustom) ? DataMatrixSize.Square10x10 : DataMatrixSize.Default;
             _moduleSize = Properties.Settings.Default.LastModuleSize;
-            _sizeX = 40;
-            _sizeY = 40;
         }
 
         // Builds the element of a new barcode from the fields.
@@ -94,10 +64,7 @@ namespace VelmeTec
         {
             MyXmlNode = new XElement(Ns + "rect", new XAttribute(SVGAttKey.ID, ComponentName),
                                      new XElement(Ns + SVGElement.Desc, DescFields.Barcode));
-            LocationX = _locationX;
-            LocationY = _locationY;
-            SizeX = _sizeX;
-            SizeY = _sizeY;
+            WriteBox();
             SetAttribute(SVGAttKey.Fill, null, Colors.ColorForSVG(AvailColors.Black));
             BarcodeType = _barcodeType;
             DataMatrixSize = _dataMatrixSize;
@@ -111,10 +78,7 @@ namespace VelmeTec
             {
                 Trace.LogMsg("Parsing Barcode...");
                 MyXmlNode = xml;
-                _locationX = GetAttributeInt32(xml, null, SVGAttKey.X);
-                _locationY = GetAttributeInt32(xml, null, SVGAttKey.Y);
-                _sizeX = GetAttributeInt32(xml, null, SVGAttKey.Width);
-                _sizeY = GetAttributeInt32(xml, null, SVGAttKey.Height);
+                ParseBox(xml);
                 _moduleSize = GetAttributeInt32(xml, SVGElement.Desc, SVGAttKey.ModuleSize);
                 _dataMatrixSize = (DataMatrixSize)GetAttributeInt32(xml, SVGElement.Desc, SVGAttKey.DataMatrixSize);
                 _barcodeType = FromAllBarcodes((AllBarcodes)GetAttributeInt32(xml, SVGElement.Desc, SVGAttKey.BarcodeType), _dataMatrixSize);

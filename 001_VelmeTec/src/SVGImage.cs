@@ -9,15 +9,11 @@ namespace VelmeTec
     /// the template folder. With list entries it is an image list: desc holds the #Image# marker and
     /// desc_ImageList the entries.
     /// </summary>
-    class SVGImage : SVGComponent
+    class SVGImage : SVGBoxComponent
     {
         public readonly BindingList<ImagesListOption> ImagesListOptionList;
 
         private string _imageFileName;
-        private int _locationX;
-        private int _locationY;
-        private int _sizeX;
-        private int _sizeY;
 
         public bool ListView { get; set; }
 
@@ -32,37 +28,11 @@ namespace VelmeTec
             }
         }
 
-        public override int LocationX
-        {
-            get { return _locationX; }
-            set { _locationX = value; SetAttribute(SVGAttKey.X, null, value.ToString()); }
-        }
-
-        public override int LocationY
-        {
-            get { return _locationY; }
-            set { _locationY = value; SetAttribute(SVGAttKey.Y, null, value.ToString()); }
-        }
-
-        public int SizeX
-        {
-            get { return _sizeX; }
-            set { _sizeX = value; SetAttribute(SVGAttKey.Width, null, value.ToString()); }
-        }
-
-        public int SizeY
-        {
-            get { return _sizeY; }
-            set { _sizeY = value; SetAttribute(SVGAttKey.Height, null, value.ToString()); }
-        }
-
         public SVGImage(string componentName, string imageFileName)
             : base(componentName)
         {
             ComponentType = SVGComponentType.Image;
             _imageFileName = imageFileName;
-            _sizeX = 40;
-            _sizeY = 40;
             ImagesListOptionList = new BindingList<ImagesListOption>();
         }
 
@@ -71,10 +41,7 @@ namespace VelmeTec
         {
             MyXmlNode = new XElement(Ns + SVGElement.Image, new XAttribute(SVGAttKey.ID, ComponentName),
                                      new XElement(Ns + SVGElement.Desc));
-            LocationX = _locationX;
-            LocationY = _locationY;
-            SizeX = _sizeX;
-            SizeY = _sizeY;
+            WriteBox();
             ImageFileName = _imageFileName;
             ShowHideCheckbox = _ShowHideCheckbox;
             HideByDefault = _HideByDefault;
@@ -88,10 +55,7 @@ namespace VelmeTec
                 Trace.LogMsg("Parsing Image...");
                 MyXmlNode = xml;
                 _imageFileName = GetAttributeString(xml, null, SVGAttKey.Href);
-                _locationX = GetAttributeInt32(xml, null, SVGAttKey.X);
-                _locationY = GetAttributeInt32(xml, null, SVGAttKey.Y);
-                _sizeX = GetAttributeInt32(xml, null, SVGAttKey.Width);
-                _sizeY = GetAttributeInt32(xml, null, SVGAttKey.Height);
+                ParseBox(xml);
                 ParseDescFlags(xml);
                 XElement myList = xml.Element(Ns + SVGElement.DescImagesList);
                 if (myList != null)
