@@ -216,18 +216,36 @@ namespace Tests
         {
             string slide = Name("Exp"), cassette = Name("ExpCas"), clash = Name("Clash");
             Designer.NewTemplate(slide, 7241);
+            string target = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Veltaro", "LabelPrinting");
+            string slideZip = Path.Combine(Path.GetTempPath(), Name("SlideZip") + ".pttzip");
+            _paths.AddRange(new[] { slideZip, Path.Combine(target, "Templates", slide) });
+            // The installed printing application with its template folders.
+            Register(AppDomain.CurrentDomain.BaseDirectory);
+            foreach (string folder in new[] { "Templates", "TemplatesCassette" })
+                Directory.CreateDirectory(Path.Combine(target, folder));
+            // Slide templates alone: the export list has no cassette header row.
+            Assert.Empty(Directory.GetDirectories(Path.Combine(Designer.DataFolder, "CassetteTemplates")));
+            Designer.Run(w =>
+            {
+                w.Select(slide);
+                w.Answer(Export("buttonX_exportToZip", slide), Designer.File(slideZip), Designer.Press("OK"));
+                w.Click("buttonX_ExportTemplate");
+                w.Answer(Export("buttonX_exportThisComputer", slide), Designer.Press("OK"));
+                w.Click("buttonX_ExportTemplate");
+            });
+            using (ZipFile archive = ZipFile.Read(slideZip))
+                Assert.Contains(slide + "/" + slide + ".svg", archive.EntryFileNames);
+            Directory.Delete(Path.Combine(target, "Templates", slide), true);
             int number = new Random().Next(1000, 9999);
             Designer.NewTemplate(cassette, number, true);
-            // The installed printing application: its template folders, one template with the slide's number, and
-            // an older copy of the cassette template.
-            string target = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Veltaro", "LabelPrinting");
+            // The installed printing application: one template with the slide's number, and an older copy of the
+            // cassette template.
             SVGTemplate.CreateNewTemplate(Path.Combine(target, "Templates") + Path.DirectorySeparatorChar, clash, 7241, SVGTemplate.SlideTemplateSize);
             string old = Path.Combine(target, "TemplatesCassette", cassette);
             Directory.CreateDirectory(old);
             File.WriteAllText(Path.Combine(old, "old.png"), "old");
             string zip = Path.Combine(Path.GetTempPath(), Name("Zip") + ".pttzip");
-            _paths.AddRange(new[] { zip, Path.Combine(target, "Templates", clash), old, Path.Combine(target, "Templates", slide) });
-            Register(AppDomain.CurrentDomain.BaseDirectory);
+            _paths.AddRange(new[] { zip, Path.Combine(target, "Templates", clash), old });
             Designer d = Designer.Run(w =>
             {
                 w.Select(slide);

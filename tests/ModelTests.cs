@@ -183,10 +183,22 @@ namespace Tests
                 // IncrementLetter shares #EditText#; only its incrementing flag tells it apart.
                 Assert.Equal(type == TextTypes.IncrementLetter ? "True" : null, (string)desc.Attribute("incrementing"));
             }
+            // The weight is read from the file, whatever the last text edited was given.
+            t.SetCurrentComponent("T0");
+            t.UpdateFontBold(false);
+            t.SetCurrentComponent("T1");
+            t.UpdateFontBold(true);
+            u = Reload(t);
+            Assert.False(Get<SVGText>(u, "T0").Bold);
+            u.SetCurrentComponent("T0");
+            u.UpdateTextType(TextTypes.OptionText);
+            Assert.Equal("normal", (string)XDocument.Load(t.SVGFilename).Root.Elements(Svg + "text")
+                .Single(e => (string)e.Attribute("id") == "T0").Element(Svg + "tspan").Attribute("font-weight"));
+            u.UpdateFontBold(false);
         }
 
         [Fact]
-        public void EditTextIsPaddedToMaxCharsAndFollowsRename()
+        public void EditAndListTextsFollowRenameKeepingTheirFlags()
         {
             var t = NewTemplate();
             t.AddTextComponent(TextTypes.EditText);
@@ -200,6 +212,13 @@ namespace Tests
             var text = Get<SVGText>(Reload(t), "Id");
             Assert.Equal("___Id___", text.TspanValue);
             Assert.Equal(8, text.MaxCharsEditText);
+
+            t.AddTextComponent(TextTypes.OptionText);
+            t.UpdateIncrementing(true);
+            t.UpdateComponentName("Organ");
+            text = Get<SVGText>(Reload(t), "Organ");
+            Assert.Equal("[Organ]", text.TspanValue);
+            Assert.True(text.Incrementing);
         }
 
         [Fact]

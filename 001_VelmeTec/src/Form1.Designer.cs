@@ -633,9 +633,12 @@ namespace VelmeTec
             if (comboBoxExCassetteType.SelectedValue != null)
             {
                 _selectedSize = (Size)comboBoxExCassetteType.SelectedValue;
-                // Save the last selection
-                Properties.Settings.Default.LastCassetteTypeSize = _selectedSize;
-                Properties.Settings.Default.Save();
+                // Save the last selection; the data binding selects the first row before Load.
+                if (_formLoaded)
+                {
+                    Properties.Settings.Default.LastCassetteTypeSize = _selectedSize;
+                    Properties.Settings.Default.Save();
+                }
 
                 if (comboBoxEx_TemplateName.SelectedIndex > cassetteTemplateSectionIndex())
                 { 

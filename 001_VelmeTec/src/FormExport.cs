@@ -117,12 +117,11 @@ namespace VelmeTec
                     {
                         foreach (ListViewItem item in listViewEx_TemplatesToExport.SelectedItems)
                         {
-                            // Rows below the cassette header row belong to the cassette folder.
-                            // This relies on a row with exactly this text being in the list
-                            // whenever HideCassettePrinter is false.
+                            // Rows below the cassette header row belong to the cassette folder;
+                            // without that row every row is a slide template.
                             if (Properties.Settings.Default.HideCassettePrinter == false && item.Index >
-                                listViewEx_TemplatesToExport.FindItemWithText("----  Cassette Printer Templates  ----")
-                                    .Index)
+                                (listViewEx_TemplatesToExport.FindItemWithText("----  Cassette Printer Templates  ----")
+                                    ?.Index ?? listViewEx_TemplatesToExport.Items.Count))
                             {
                                 templatesDir = TemplatesCassetteFolder;
                             }
@@ -175,7 +174,8 @@ namespace VelmeTec
                     bool exportTemplate = true;
 
                     if (Properties.Settings.Default.HideCassettePrinter == false && item.Index >
-                        listViewEx_TemplatesToExport.FindItemWithText("----  Cassette Printer Templates  ----").Index)
+                        (listViewEx_TemplatesToExport.FindItemWithText("----  Cassette Printer Templates  ----")?.Index
+                            ?? listViewEx_TemplatesToExport.Items.Count))
                     {
                         srcTemplatesFolder = TemplatesCassetteFolder + item.Text;
                         dstTemplatesFolder = nwCheckCassetteFolder + item.Text;

@@ -265,10 +265,7 @@ namespace VelmeTec
             }
             var text = CurrentComponent as SVGText;
             if (text != null && (text.TextType == TextTypes.OptionText || text.TextType == TextTypes.EditText))
-            {
-                UpdateTextType(text.TextType);
-                return;
-            }
+                text.TspanValue = text.GetTspanString(text.TextType);
             Save();
         }
 

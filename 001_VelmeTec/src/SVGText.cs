@@ -298,9 +298,7 @@ namespace VelmeTec
                 if ("start" == GetAttributeString(xml, "tspan", "text-anchor")) _anchor = AnchorLocation.Left;
                 else if ("end" == GetAttributeString(xml, "tspan", "text-anchor")) _anchor = AnchorLocation.Right;
                 else _anchor = AnchorLocation.Center;
-                // Only a "bold" weight changes _bold. Any other value leaves the default taken
-                // from settings in the constructor.
-                if ("bold" == GetAttributeString(xml, "tspan", "font-weight")) _bold = true;
+                _bold = "bold" == GetAttributeString(xml, "tspan", "font-weight");
                 _ShowHideCheckbox = GetAttributeBool(xml, "desc", "EnableCheckBox");
                 _HideByDefault = GetAttributeBool(xml, "desc", "HideByDefault");
                 if ("0" == GetAttributeString(xml, "tspan", "opacity")) _fHide = true;
@@ -449,7 +447,7 @@ namespace VelmeTec
         }
 
         // Returns the appropriate TSpan value, depending on the text type.
-        private string GetTspanString(TextTypes textType)
+        internal string GetTspanString(TextTypes textType)
         {
             string tspanValue = "";
             switch (textType)

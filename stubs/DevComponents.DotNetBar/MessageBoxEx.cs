@@ -1,4 +1,5 @@
 // Stand-in for DevComponents DotNetBar (served by no registry): a message box that shows <br/> as a line break.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -20,21 +21,21 @@ namespace DevComponents.DotNetBar
                 box.FormBorderStyle = FormBorderStyle.FixedDialog;
                 box.StartPosition = FormStartPosition.CenterScreen;
                 box.MinimizeBox = box.MaximizeBox = box.ShowInTaskbar = false;
-                box.AutoSize = true;
-                box.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-                box.Padding = new Padding(12);
-                FlowLayoutPanel layout = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Dock = DockStyle.Fill };
-                layout.Controls.Add(new Label { Text = (text ?? "").Replace("<br/>", "\n"), AutoSize = true, MaximumSize = new Size(600, 0) });
-                FlowLayoutPanel row = new FlowLayoutPanel { AutoSize = true, Anchor = AnchorStyles.Right };
+                Label label = new Label { Text = (text ?? "").Replace("<br/>", "\n"), Location = new Point(12, 12) };
+                label.Size = TextRenderer.MeasureText(label.Text, label.Font, new Size(600, 0), TextFormatFlags.WordBreak) + new Size(4, 4);
+                box.Controls.Add(label);
                 DialogResult[] results = buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.Yes, DialogResult.No }
                     : buttons == MessageBoxButtons.YesNoCancel ? new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel }
                     : buttons == MessageBoxButtons.OKCancel ? new[] { DialogResult.OK, DialogResult.Cancel }
                     : new[] { DialogResult.OK };
-                foreach (DialogResult result in results)
-                    row.Controls.Add(new Button { Text = result.ToString(), DialogResult = result });
-                layout.Controls.Add(row);
-                box.Controls.Add(layout);
-                box.AcceptButton = (Button)row.Controls[0];
+                // The buttons sit in a row below the text, right-aligned.
+                int width = Math.Max(label.Width, results.Length * 81 - 6);
+                int top = label.Bottom + 12;
+                for (int i = 0; i < results.Length; i++)
+                    box.Controls.Add(new Button { Text = results[i].ToString(), DialogResult = results[i], Size = new Size(75, 23),
+                                                  Location = new Point(12 + width - (results.Length - i) * 81 + 6, top) });
+                box.ClientSize = new Size(width + 24, top + 35);
+                box.AcceptButton = (Button)box.Controls[1];
                 return owner == null ? box.ShowDialog() : box.ShowDialog(owner);
             }
         }
