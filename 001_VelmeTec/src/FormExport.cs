@@ -83,6 +83,13 @@ namespace VelmeTec
             buttonX_exportThisComputer.Tooltip = string.Format(_myString.Get("ExportToLocalToolTip"), Properties.Settings.Default.OEMPrintingAppName);
         }
 
+        // The index of the cassette header row; without that row every row is a slide template.
+        private int CassetteHeaderIndex()
+        {
+            return listViewEx_TemplatesToExport.FindItemWithText("----  Cassette Printer Templates  ----")?.Index
+                ?? listViewEx_TemplatesToExport.Items.Count;
+        }
+
         #region EXPORT HANDLERS
 
         private void ButtonXExportToZipClick(object sender, EventArgs e)
@@ -117,11 +124,8 @@ namespace VelmeTec
                     {
                         foreach (ListViewItem item in listViewEx_TemplatesToExport.SelectedItems)
                         {
-                            // Rows below the cassette header row belong to the cassette folder;
-                            // without that row every row is a slide template.
-                            if (Properties.Settings.Default.HideCassettePrinter == false && item.Index >
-                                (listViewEx_TemplatesToExport.FindItemWithText("----  Cassette Printer Templates  ----")
-                                    ?.Index ?? listViewEx_TemplatesToExport.Items.Count))
+                            // Rows below the cassette header row belong to the cassette folder.
+                            if (Properties.Settings.Default.HideCassettePrinter == false && item.Index > CassetteHeaderIndex())
                             {
                                 templatesDir = TemplatesCassetteFolder;
                             }
@@ -173,9 +177,7 @@ namespace VelmeTec
 
                     bool exportTemplate = true;
 
-                    if (Properties.Settings.Default.HideCassettePrinter == false && item.Index >
-                        (listViewEx_TemplatesToExport.FindItemWithText("----  Cassette Printer Templates  ----")?.Index
-                            ?? listViewEx_TemplatesToExport.Items.Count))
+                    if (Properties.Settings.Default.HideCassettePrinter == false && item.Index > CassetteHeaderIndex())
                     {
                         srcTemplatesFolder = TemplatesCassetteFolder + item.Text;
                         dstTemplatesFolder = nwCheckCassetteFolder + item.Text;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Xml.Linq;
 
 namespace VelmeTec
@@ -134,6 +135,29 @@ namespace VelmeTec
             _ShowHideCheckbox = GetAttributeBool(xml, SVGElement.Desc, SVGAttKey.EnableCheckBox);
             _HideByDefault = GetAttributeBool(xml, SVGElement.Desc, SVGAttKey.HideByDefault);
             _Incrementing = GetAttributeBool(xml, SVGElement.Desc, SVGAttKey.Incrementing);
+        }
+
+        // Reads the entries of a list element (desc_ShapeList, desc_ImageList) into list, in order.
+        protected void ParseList<T>(XElement xml, string element, IList<T> list)
+        {
+            XElement myList = xml.Element(Ns + element);
+            if (myList != null)
+            {
+                foreach (XElement option in myList.Elements())
+                    list.Add(option.FromXElement<T>());
+            }
+        }
+
+        // Rebuilds a list element from list, in order, and sets the desc marker when the list has
+        // entries.
+        protected void SaveListToSVG<T>(string element, IList<T> list, string descMarker)
+        {
+            RemoveNode(element);
+            XElement myList = new XElement(Ns + element);
+            foreach (T option in list)
+                myList.Add(option.ToXElement<T>());
+            MyXmlNode.Add(myList);
+            SetSubElementValue(SVGElement.Desc, list.Count > 0 ? descMarker : "");
         }
 
         private XElement GetOrAddElement(string element)

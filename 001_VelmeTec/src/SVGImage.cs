@@ -57,12 +57,7 @@ namespace VelmeTec
                 _imageFileName = GetAttributeString(xml, null, SVGAttKey.Href);
                 ParseBox(xml);
                 ParseDescFlags(xml);
-                XElement myList = xml.Element(Ns + SVGElement.DescImagesList);
-                if (myList != null)
-                {
-                    foreach (XElement option in myList.Elements())
-                        ImagesListOptionList.Add(option.FromXElement<ImagesListOption>());
-                }
+                ParseList(xml, SVGElement.DescImagesList, ImagesListOptionList);
                 if (ImagesListOptionList.Count > 0) ListView = true;
                 Trace.LogMsg(ComponentName + " parsed.");
             }
@@ -72,16 +67,9 @@ namespace VelmeTec
             }
         }
 
-        // Rebuilds desc_ImageList from the list, in order, and sets the desc marker when the list
-        // has entries.
         public void SaveImagesListToSVG()
         {
-            RemoveNode(SVGElement.DescImagesList);
-            XElement myList = new XElement(Ns + SVGElement.DescImagesList);
-            foreach (ImagesListOption i in ImagesListOptionList)
-                myList.Add(i.ToXElement<ImagesListOption>());
-            MyXmlNode.Add(myList);
-            SetSubElementValue(SVGElement.Desc, ImagesListOptionList.Count > 0 ? DescFields.ImageList : "");
+            SaveListToSVG(SVGElement.DescImagesList, ImagesListOptionList, DescFields.ImageList);
         }
     }
 }

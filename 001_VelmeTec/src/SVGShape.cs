@@ -155,12 +155,7 @@ namespace VelmeTec
                 _fill = GetAttributeString(xml, null, SVGAttKey.FillOpacity) != SVGAttValue.Zero;
                 _lineThickness = GetAttributeInt32(xml, null, SVGAttKey.StrokeWidth);
                 ParseDescFlags(xml);
-                XElement myList = xml.Element(Ns + SVGElement.DescShapesList);
-                if (myList != null)
-                {
-                    foreach (XElement option in myList.Elements())
-                        ShapesListOptionList.Add(option.FromXElement<ShapeListOption>());
-                }
+                ParseList(xml, SVGElement.DescShapesList, ShapesListOptionList);
                 if (ShapesListOptionList.Count > 0) ListView = true;
                 Trace.LogMsg(ComponentName + " parsed.");
             }
@@ -170,16 +165,9 @@ namespace VelmeTec
             }
         }
 
-        // Rebuilds desc_ShapeList from the list, in order, and sets the desc marker when the list
-        // has entries.
         public void SaveShapesListToSVG()
         {
-            RemoveNode(SVGElement.DescShapesList);
-            XElement myList = new XElement(Ns + SVGElement.DescShapesList);
-            foreach (ShapeListOption s in ShapesListOptionList)
-                myList.Add(s.ToXElement<ShapeListOption>());
-            MyXmlNode.Add(myList);
-            SetSubElementValue(SVGElement.Desc, ShapesListOptionList.Count > 0 ? DescFields.ShapeList : "");
+            SaveListToSVG(SVGElement.DescShapesList, ShapesListOptionList, DescFields.ShapeList);
         }
 
         private void WriteGeometry()
