@@ -547,6 +547,8 @@ namespace Tests
                 _files.Add(types);
             }
             string[] typeNames = File.ReadAllLines(types).Select(l => l.TrimEnd('$')).ToArray();
+            // A file in the library that is no image.
+            File.WriteAllText(Path.Combine(Designer.DataFolder, "Images", Png("NotImage")), "not an image");
             Designer.Run(d =>
             {
                 d.Select(t.TemplateName);
@@ -578,6 +580,7 @@ namespace Tests
 
                 Pick(d, "Image1");
                 d.Click("buttonX_CreateImageList");
+                Assert.StartsWith("[Image1]", d.Find<Control>("labelX_imagesListTitle").Text);
                 Set(d, "checkBoxX_imagesListSetCopies", false);
                 foreach (string name in new[] { "A", "B" })
                 {
@@ -594,6 +597,12 @@ namespace Tests
                 d.Click("buttonX_imagesListDeleteItem");
                 Assert.False(File.Exists(Path.Combine(Folder(t), shared)));
                 Assert.True(File.Exists(Path.Combine(Folder(t), own)));
+                Assert.Empty(Node(d, "Image1").Element(Svg + "desc_ImageList").Elements());
+                // With no library image chosen the copy fails, and the entry is added to neither list.
+                d.Find<ComboBox>("comboBox_imagesList").SelectedIndex = -1;
+                entry.Text = "C";
+                d.Click("buttonX_imagesListAddItem");
+                Assert.Empty(list.Items);
                 Assert.Empty(Node(d, "Image1").Element(Svg + "desc_ImageList").Elements());
             });
         }

@@ -128,6 +128,9 @@ namespace Tests
                         designer.Window.Close();
                     }
                 };
+                // An exception a handler lets through fails the run, where Mono would end the program.
+                ThreadExceptionEventHandler unhandled = (s, e) => failure = failure ?? e.Exception;
+                Application.ThreadException += unhandled;
                 boxTimer.Start();
                 timer.Start();
                 try
@@ -137,6 +140,7 @@ namespace Tests
                 }
                 finally
                 {
+                    Application.ThreadException -= unhandled;
                     timer.Dispose();
                     boxTimer.Dispose();
                     Settings.Default.Reset();
@@ -246,7 +250,7 @@ namespace Tests
             return XDocument.Load(Template.SVGFilename);
         }
 
-        static IEnumerable<Control> Descendants(Control control)
+        public static IEnumerable<Control> Descendants(Control control)
         {
             foreach (Control child in control.Controls)
             {

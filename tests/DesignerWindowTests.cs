@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -228,7 +229,7 @@ namespace Tests
             Designer.Run(w =>
             {
                 w.Select(slide);
-                w.Answer(Export("buttonX_exportToZip", slide), Designer.File(slideZip), Designer.Press("OK"));
+                w.Answer(Export("buttonX_exportToZip", SlideHeader, slide), Designer.File(slideZip), Designer.Press("OK"));
                 w.Click("buttonX_ExportTemplate");
                 w.Answer(Export("buttonX_exportThisComputer", slide), Designer.Press("OK"));
                 w.Click("buttonX_ExportTemplate");
@@ -270,17 +271,34 @@ namespace Tests
             Designer.NewTemplate(slide, 251);
             string picked = Path.Combine(Path.GetTempPath(), Name("Pic") + ".png");
             using (Bitmap b = new Bitmap(8, 4)) b.Save(picked, ImageFormat.Png);
-            _paths.AddRange(new[] { picked, Path.Combine(Designer.DataFolder, "Images", Path.GetFileName(picked)) });
-            Designer.Run(d =>
+            byte[] imported = File.ReadAllBytes(picked);
+            // A file in the library that is no image, shown first in the dialog.
+            string notImage = Path.Combine(Designer.DataFolder, "Images", Name("NotImage") + ".png");
+            File.WriteAllText(notImage, "not an image");
+            _paths.AddRange(new[] { picked, notImage, Path.Combine(Designer.DataFolder, "Images", Path.GetFileName(picked)) });
+            Action<Form> browse = f =>
+            {
+                Assert.Equal(new[] { "Images (*.BMP;*.JPG;*.GIF;*.PNG;*.TIF)", "All files (*.*)" },
+                    Designer.Descendants(f).OfType<ComboBox>().Select(c => c.Items.Cast<object>().Select(o => o.ToString())).Single(t => t.Contains("All files (*.*)")));
+                Designer.File(picked)(f);
+            };
+            Designer run = Designer.Run(d =>
             {
                 d.Select(slide);
-                d.Answer(Designer.Press("buttonX_ImageBrowse"), Designer.File(picked), Designer.Press("buttonX_selectImage"));
+                Settings.Default.LastImageSelected = Path.GetFileName(notImage);
+                d.Answer(Designer.Press("buttonX_ImageBrowse"), browse, Designer.Press("buttonX_selectImage"));
                 d.Click("buttonX_AddImage");
                 Assert.True(File.Exists(d.ImagesFolder + Path.GetFileName(picked)));
                 Assert.True(File.Exists(d.TemplatesFolder + slide + Path.DirectorySeparatorChar + Path.GetFileName(picked)));
                 XNamespace xlink = "http://www.w3.org/1999/xlink";
                 Assert.Equal(Path.GetFileName(picked), (string)d.ReadTemplate().Root.Elements().Single().Attribute(xlink + "href"));
+                // Importing another file of the same name asks first; No keeps the library's copy.
+                File.WriteAllText(picked, "changed");
+                d.Answer(Designer.Press("buttonX_ImageBrowse"), Designer.File(picked), Designer.Press("No"), Designer.Press("buttonX_selectImage"));
+                d.Click("buttonX_AddImage");
+                Assert.Equal(imported, File.ReadAllBytes(d.ImagesFolder + Path.GetFileName(picked)));
             });
+            Assert.Contains(run.Dialogs, b => b.Text == Path.GetFileName(picked) + " already exists in " + run.ImagesFolder + ". Overwrite it?");
         }
 
         [Fact]
@@ -303,6 +321,13 @@ namespace Tests
                 Assert.True(Settings.Default.AutoPrintQualityBar);
                 Assert.Equal(3, Settings.Default.Language);
             });
+            // At the first start the language follows the system's UI culture.
+            CultureInfo system = Thread.CurrentThread.CurrentUICulture;
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("ru-RU");
+            LanguagesST.Instance.SetCurrentCultureLanguage();
+            Thread.CurrentThread.CurrentUICulture = system;
+            Assert.Equal((int)Languages.Russian, Settings.Default.Language);
+            Settings.Default.Reset();
         }
 
         [Fact]

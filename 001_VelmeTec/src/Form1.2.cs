@@ -189,6 +189,7 @@ namespace VelmeTec
                     Excpt.Log(_trace, ex.Message, true);
                 }
             }
+            t.Dispose();
         }
 
         private void ButtonXExportTemplateClick(Object sender, EventArgs e)
@@ -214,6 +215,7 @@ namespace VelmeTec
                         TemplatesCassetteFolder = _dataFolderTemplatesCassette
                     };
                 f.ShowDialog();
+                f.Dispose();
                 _trace.LogMsg("buttonX_ExportTemplate_Click returning");
             }
         }
@@ -227,6 +229,7 @@ namespace VelmeTec
             // update this form's strings.
             f.LanguageChanged += LanguageChangedEventHandler;
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void ButtonXImageSelectAnotherClick(Object sender, EventArgs e)
@@ -239,6 +242,7 @@ namespace VelmeTec
                 formImageSelection.ShowDialog();
 
                 var imageFilename = formImageSelection.ImageSelected;
+                formImageSelection.Dispose();
 
                 if (imageFilename != "")
                 {
@@ -553,8 +557,8 @@ namespace VelmeTec
                         {
                             Excpt.Log(_trace, ex.Message, false);
                         }
-                        key.Close();
                     }
+                    key.Close();
                 }
             }
             catch (Exception ex)

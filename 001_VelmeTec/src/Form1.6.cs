@@ -278,6 +278,7 @@ namespace VelmeTec
                     Excpt.Log(_trace, ex.Message, true);
                 }
             }
+            t.Dispose();
         }
 
         private void ButtonXDeleteTemplateClick(object sender, EventArgs e)
@@ -383,6 +384,7 @@ namespace VelmeTec
                 formImageSelection.ShowDialog();
 
                 var imageFilename = formImageSelection.ImageSelected;
+                formImageSelection.Dispose();
                 if (imageFilename != "")
                 {
                     // The template uses its own copy of the image.

@@ -640,7 +640,7 @@ namespace VelmeTec
                     Properties.Settings.Default.Save();
                 }
 
-                if (comboBoxEx_TemplateName.SelectedIndex > cassetteTemplateSectionIndex())
+                if (IsCassetteTemplate())
                 { 
                     //Update the size of the template (if it's the cassette type)
                     _svgT.CassetteType = comboBoxExCassetteType.Text;
@@ -667,7 +667,7 @@ namespace VelmeTec
 
         private void integerInputCassetteTypeOffset_ValueChanged(object sender, EventArgs e)
         {
-            if (comboBoxEx_TemplateName.SelectedIndex > cassetteTemplateSectionIndex())
+            if (IsCassetteTemplate())
             {
                 //update the cassette type offset (if it's the cassette type)
                 _svgT.CassetteTypeOffset = integerInputCassetteTypeOffset.Value;

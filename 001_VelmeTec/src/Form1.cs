@@ -527,10 +527,17 @@ namespace VelmeTec
                     if (fileName != null)
                     {
                         // Files are keyed by file name, which matches option.path used as the
-                        // image key below. Each file is loaded with Image.FromFile, so a non-image
-                        // file throws and the catch in InitImagesListTabUI ends the setup.
-                        _imagesFolderList.Images.Add(fileName, Image.FromFile(filePath));
-                        comboBox_imagesList.Items.Add(fileName);
+                        // image key below. Each file is loaded with Image.FromFile; a file that is
+                        // no image is logged and left out.
+                        try
+                        {
+                            _imagesFolderList.Images.Add(fileName, Image.FromFile(filePath));
+                            comboBox_imagesList.Items.Add(fileName);
+                        }
+                        catch (Exception ex)
+                        {
+                            Excpt.Log(_trace, ex.Message, false);
+                        }
                     }
                     else
                     {
@@ -577,13 +584,13 @@ namespace VelmeTec
                 {
                     //Add options data to list in component
                     _trace.LogMsg(@"button to add Image to list");
-                    _svgT.AddImagesOptionsToList(textBoxX_imagesListName.Text, comboBox_imagesList.Text, copies, sliceType);
                     //check to see if the image exists in the template
                     string imageName = _currentTemplateFolder + comboBox_imagesList.Text;
                     if (!File.Exists(imageName))
                     {
                         File.Copy(_dataFolderImages + comboBox_imagesList.Text, imageName, false);
                     }
+                    _svgT.AddImagesOptionsToList(textBoxX_imagesListName.Text, comboBox_imagesList.Text, copies, sliceType);
                     //Add items to list view
                     listViewEx_imagesList.Items.Add(textBoxX_imagesListName.Text, comboBox_imagesList.Text);
                     int newIndex = listViewEx_imagesList.Items.Count;
@@ -626,14 +633,16 @@ namespace VelmeTec
             {
                 string text = ((ComboBox)sender).Items[e.Index].ToString();
                 // Combo items are file names inside _dataFolderImages. The icon is reloaded from
-                // disk on every draw.
-                Image imageIcon = Image.FromFile(_dataFolderImages + text);
-                Font font = new Font("Microsoft Sans Serif", 12.0F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-
-                //Drawing string
-                g.DrawString(text, font, new SolidBrush(Color.FromArgb(64, 64, 64)), (float)rectangle.X, (float)rectangle.Top);
-                //Drawing image
-                g.DrawImage(imageIcon, rectangle.Width - rectangle.Height - 10, rectangle.Y, rectangle.Height - 5, rectangle.Height - 5);
+                // disk on every draw and disposed, as are the font and brush.
+                using (Image imageIcon = Image.FromFile(_dataFolderImages + text))
+                using (Font font = new Font("Microsoft Sans Serif", 12.0F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))))
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(64, 64, 64)))
+                {
+                    //Drawing string
+                    g.DrawString(text, font, brush, (float)rectangle.X, (float)rectangle.Top);
+                    //Drawing image
+                    g.DrawImage(imageIcon, rectangle.Width - rectangle.Height - 10, rectangle.Y, rectangle.Height - 5, rectangle.Height - 5);
+                }
             }
         }
         private void ButtonXImagesListMoveDownClick(object sender, EventArgs e)
@@ -770,9 +779,12 @@ namespace VelmeTec
         {
             // The returned bitmap belongs to the caller.
             Bitmap image = new Bitmap(width, height);
-            Graphics graphics = Graphics.FromImage(image);
-            graphics.FillRectangle(new SolidBrush(Colors.ColorValue(mycolor)), 0, 0, width, height);
-            graphics.DrawImage(image, 0, 0);
+            using (Graphics graphics = Graphics.FromImage(image))
+            using (SolidBrush brush = new SolidBrush(Colors.ColorValue(mycolor)))
+            {
+                graphics.FillRectangle(brush, 0, 0, width, height);
+                graphics.DrawImage(image, 0, 0);
+            }
             return image;
         }
         private void ComboBoxShapesListColorsDrawItem(object sender, DrawItemEventArgs e)
@@ -786,12 +798,14 @@ namespace VelmeTec
                 // The square is looked up by combo index, so _colorSquaresList must hold one
                 // square per colour in the same order as the combo items.
                 Image imageIcon = _colorSquaresList.Images[e.Index];
-                Font font = new Font("Microsoft Sans Serif", 12.0F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-
-                //Drawing string
-                g.DrawString(text, font, new SolidBrush(Color.FromArgb(64, 64, 64)), (float)rectangle.X, (float)rectangle.Top);
-                //Drawing image
-                g.DrawImage(imageIcon, rectangle.Width - rectangle.Height - 10, rectangle.Y, rectangle.Height - 5, rectangle.Height - 5);
+                using (Font font = new Font("Microsoft Sans Serif", 12.0F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))))
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(64, 64, 64)))
+                {
+                    //Drawing string
+                    g.DrawString(text, font, brush, (float)rectangle.X, (float)rectangle.Top);
+                    //Drawing image
+                    g.DrawImage(imageIcon, rectangle.Width - rectangle.Height - 10, rectangle.Y, rectangle.Height - 5, rectangle.Height - 5);
+                }
             }
         }
         #endregion

@@ -124,6 +124,10 @@ namespace VelmeTec
                     {
                         foreach (ListViewItem item in listViewEx_TemplatesToExport.SelectedItems)
                         {
+                            // Header rows are separators, not templates.
+                            if (item.Text.Contains("----  "))
+                                continue;
+
                             // Rows below the cassette header row belong to the cassette folder.
                             if (Properties.Settings.Default.HideCassettePrinter == false && item.Index > CassetteHeaderIndex())
                             {

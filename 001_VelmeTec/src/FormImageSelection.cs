@@ -96,7 +96,7 @@ namespace VelmeTec
             // empty, so the first file is used instead.
             comboBox_imageSelection.SelectedItem = Properties.Settings.Default.LastImageSelected;
 
-            if (comboBox_imageSelection.Text == "")
+            if (comboBox_imageSelection.Text == "" && comboBox_imageSelection.Items.Count > 0)
             {
                 comboBox_imageSelection.SelectedIndex = 0;
             }
@@ -113,7 +113,7 @@ namespace VelmeTec
             //Select images to copy to Images folder
             OpenFileDialog fileDialog1 = new OpenFileDialog
             {
-                Filter = @"Images (*.BMP;*.JPG;*.GIF;*.PNG;*.TIF)|*.BMP;*.JPG;*.GIF|;*.PNG|;*.TIF|All files (*.*)|*.*",
+                Filter = @"Images (*.BMP;*.JPG;*.GIF;*.PNG;*.TIF)|*.BMP;*.JPG;*.GIF;*.PNG;*.TIF|All files (*.*)|*.*",
                 Multiselect = true,
                 Title = _myString.Get("BrowseForImages")
             };
@@ -135,12 +135,12 @@ namespace VelmeTec
                     }
                     catch (Exception ex)
                     {
-                        // An existing target is recognised only from the exception's message text.
-                        // Other failures are logged.
-                        if (ex.Message.Contains("already exists"))
+                        // An existing target asks whether to overwrite it. Other failures are logged.
+                        if (File.Exists(_imagesFolder + Path.GetFileName(selPhoto)))
                         {
-                            // Only an OK result from the prompt triggers the overwrite.
-                            if (MessageBoxEx.Show(Path.GetFileName(selPhoto) + _myString.Get("OverwriteQuestion")) == DialogResult.OK)
+                            // Only a Yes result from the prompt triggers the overwrite.
+                            if (MessageBoxEx.Show(string.Format(_myString.Get("OverwriteQuestion"), Path.GetFileName(selPhoto), _imagesFolder),
+                                    _myString.Get("Warning"), MessageBoxButtons.YesNo) == DialogResult.Yes)
                             {
                                 overwrite = true;
                             }
@@ -185,15 +185,22 @@ namespace VelmeTec
             {
                 string img = ((ComboBox)sender).Items[e.Index].ToString();
                 // Each draw reloads the file from disk and disposes it, so the image file is not
-                // held open.
-                using (Image imgToPaint = Image.FromFile(_imagesFolder + img))
-                using (var grayFont = new Font("Microsoft Sans Serif", 12, FontStyle.Regular, GraphicsUnit.Point, (0)))
-                using (var grayBrush = new SolidBrush(Color.FromArgb(64, 64, 64)))
+                // held open. A file that is no image is listed by its name alone.
+                try
                 {
-                    g.DrawString(img, grayFont, grayBrush, rec.X, rec.Top);
-                    // The thumbnail is a square at the right edge. With ItemHeight 40 it is 35 by
-                    // 35, drawn at x = width - 50.
-                    g.DrawImage(imgToPaint, rec.Width - rec.Height - 10, rec.Y, rec.Height - 5, rec.Height - 5);
+                    using (Image imgToPaint = Image.FromFile(_imagesFolder + img))
+                    using (var grayFont = new Font("Microsoft Sans Serif", 12, FontStyle.Regular, GraphicsUnit.Point, (0)))
+                    using (var grayBrush = new SolidBrush(Color.FromArgb(64, 64, 64)))
+                    {
+                        g.DrawString(img, grayFont, grayBrush, rec.X, rec.Top);
+                        // The thumbnail is a square at the right edge. With ItemHeight 40 it is 35 by
+                        // 35, drawn at x = width - 50.
+                        g.DrawImage(imgToPaint, rec.Width - rec.Height - 10, rec.Y, rec.Height - 5, rec.Height - 5);
+                    }
+                }
+                catch (Exception)
+                {
+                    g.DrawString(img, e.Font, Brushes.DimGray, rec.X, rec.Top);
                 }
             }
         }

@@ -82,6 +82,8 @@ namespace VelmeTec
                 SetLanguage(Languages.Finnish);
             else if (Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == "da")
                 SetLanguage(Languages.Danish);
+            else if (Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == "ru")
+                SetLanguage(Languages.Russian);
             else if (Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == "no")
                 SetLanguage(Languages.Norwegian);
             else if (Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == "cs")

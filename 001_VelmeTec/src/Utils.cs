@@ -56,6 +56,7 @@ namespace VelmeTec
             {
                 connectedToInternet = false;
             }
+            pingTest.Dispose();
 
             return connectedToInternet;
         }
