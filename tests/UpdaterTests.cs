@@ -28,6 +28,8 @@ namespace Tests
             Assert.Equal(4, Updater.Process(Args("2.2.0.0", PrinterA.Concat(new[] { "-quick" }).ToArray())));
             Assert.Equal(1, Updater.Process(Args("2.2.0.0", "-quick")));
             Assert.Equal(0, Updater.Process("-swver2.2.0.0", "-link" + Path.Combine(_site.Folder, "missing.xml"), "-quick"));
+            // Firmware only, no -swver.
+            Assert.Equal(4, Updater.Process(new[] { "-link" + _site.Manifest }.Concat(PrinterA).Concat(new[] { "-quick" }).ToArray()));
         }
 
         [Fact]
@@ -102,6 +104,12 @@ namespace Tests
             Assert.StartsWith("Printer A\t", lines[0]);
             Assert.StartsWith("Printer B\t", lines[1]);
             Assert.All(lines, l => Assert.EndsWith("fw175.fzp\t7", l.Replace('\\', '/')));
+
+            // Firmware only, no -swver.
+            File.Delete(printed);
+            boxes = Updater.Main(new[] { "-link" + _site.Manifest }.Concat(PrinterA).ToArray(), Updater.ClickUpdate());
+            Assert.Equal("Update Complete", boxes.Single().Key);
+            Assert.StartsWith("Printer A\t", File.ReadAllLines(printed).Single());
         }
 
         [Fact]
@@ -119,6 +127,13 @@ namespace Tests
             Assert.Matches("^/i\t.*SW_2\\.2\\.0.VelmeTecSetup\\.msi\t/passive\t/norestart$", lines[0]);
             Assert.Equal("", lines[1]);
             Assert.True(File.Exists(Path.Combine(Updater.DataFolder, "Updates", "SW_2.2.0", "VelmeTecSetup.msi")));
+
+            // The installer fails (the stand-in cannot write its log and exits with an error): only the error is shown.
+            File.Delete(installed);
+            Directory.CreateDirectory(installed);
+            try { boxes = Updater.Main(Args("2.1.0.0"), Updater.ClickUpdate()); }
+            finally { Directory.Delete(installed); }
+            Assert.Equal("Error updating the software.", boxes.Single().Value);
         }
 
         [Fact]
@@ -133,6 +148,12 @@ namespace Tests
             string text = File.ReadAllText(log);
             Assert.Contains("\"Update SW Version: 2.2.0.0\"", text);
             Assert.Contains("\"Closing down.  ExitCode = 1\"", text);
+
+            // The first entry of a log that does not exist yet.
+            string fresh = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".log");
+            using (SWFWUpdater.MyTraceListener listener = new SWFWUpdater.MyTraceListener(fresh))
+                listener.WriteLine("first entry");
+            Assert.Equal("first entry", File.ReadAllText(fresh).Trim());
         }
 
         [Fact]

@@ -286,15 +286,15 @@ namespace SWFWUpdater
             SWUpdateNeeded = false;
             FWUpdateNeeded = false;
 
-            // Process Software Version
+            // Process Software Version; without one (a firmware-only check) only the manifest's is read
             try
             {
-                System.Version softwareVersion = new System.Version(SWCurrentVersion);
+                System.Version softwareVersion = String.IsNullOrEmpty(SWCurrentVersion) ? null : new System.Version(SWCurrentVersion);
                 System.Version updateVersion = new System.Version(webUpdate.SoftwareUpdateVersion);
                 trace.LogMsg("Current SW Version: " + softwareVersion);
                 trace.LogMsg("Update SW Version: " + updateVersion);
 
-                if (updateVersion.CompareTo(softwareVersion) > 0)
+                if (softwareVersion != null && updateVersion.CompareTo(softwareVersion) > 0)
                 {
                     Message += "<b>" + myStringHandler.GetString("SWUpdateAvail") + "</b><br/>";
                     Message += "<span align=\"left\" width=\"10\"></span>" + myStringHandler.GetString("CurrentVersion") + ": " + softwareVersion + " <br/>";
@@ -302,7 +302,7 @@ namespace SWFWUpdater
                     Message += "<span align=\"left\" width=\"10\"></span><a href=\"SWChanges\">" + myStringHandler.GetString("SWChanges") + "</a><br/>";
                     SWUpdateNeeded = true;
                 }
-                else
+                else if (softwareVersion != null)
                 {
                     Message += "<b>" + myStringHandler.GetString("SWUpToDate") + "</b><br/>";
                     Message += "<span align=\"left\" width=\"10\"></span>" + myStringHandler.GetString("CurrentVersion") + ": " + softwareVersion + " <br/>";
@@ -520,12 +520,12 @@ namespace SWFWUpdater
                 i++;
             }
             //// Software Update
-            System.Version softwareVersion = new System.Version(SWCurrentVersion);
+            System.Version softwareVersion = String.IsNullOrEmpty(SWCurrentVersion) ? null : new System.Version(SWCurrentVersion);
             System.Version updateSWVersion = new System.Version(webUpdate.SoftwareUpdateVersion);
             trace.LogMsg("Checking SW Version");
             trace.LogMsg("  Installed SW Version: " + softwareVersion);
             trace.LogMsg("  Update FW SW: " + updateSWVersion);
-            if (updateSWVersion.CompareTo(softwareVersion) > 0)
+            if (softwareVersion != null && updateSWVersion.CompareTo(softwareVersion) > 0)
             {
                 using (WebClient SWwebClient = new WebClient())
                 {
@@ -648,7 +648,7 @@ namespace SWFWUpdater
             }
             trace.LogMsg("Process Exit Code: " + myProcess.ExitCode);
             trace.LogMsg("WaitForExit complete...");
-            return true;
+            return myProcess.ExitCode == 0 || myProcess.ExitCode == ERROR_SUCCESS_REBOOT_REQUIRED;
         }
 
         private bool SendFWUpdate(string file, int printerNum, string myPrinter)
@@ -672,19 +672,21 @@ namespace SWFWUpdater
 
         private void backgroundWorkerRunUpdate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            bool bSWFailed = false;
             if(!string.IsNullOrEmpty(_softwareUpdatePath))
             {
                 if (!SendSWUpdate(_softwareUpdatePath))
                 {
                     Cursor = Cursors.Default;
                     MessageBoxEx.Show(myStringHandler.GetString("ErrUpdatingSW"));
+                    bSWFailed = true;
                 }
             }
             Cursor = Cursors.Default;
             progressBarX1.Enabled = false;
             progressBarX1.Text = "";
             progressBarX1.Value = 100;
-            panelExMessage.Text = progressBarX1.Text = myStringHandler.GetString("UpdateComplete");
+            panelExMessage.Text = progressBarX1.Text = (e.Error != null) ? e.Error.Message : myStringHandler.GetString(bSWFailed ? "ErrUpdatingSW" : "UpdateComplete");
             TopMost = false;
 
             if (e.Error != null)
@@ -692,7 +694,7 @@ namespace SWFWUpdater
                 trace.LogError("Completion error. " + e.Error.Message);
                 MessageBoxEx.Show(e.Error.Message);
             }
-            else
+            else if (!bSWFailed)
             {
                 trace.LogMsg("Update Complete.");
                 MessageBoxEx.Show(this, "\n\n   " + myStringHandler.GetString("UpdateComplete") + "    \n\n", myStringHandler.GetString("UpdateComplete"));

@@ -45,7 +45,7 @@ namespace SWFWUpdater
 
                 // Integer division: 1,048,576 bytes gives 1024 and does not reset; the reset
                 // starts at 1,049,600 bytes (1025 KB).
-                if (((fiInfo.Length / 1024) > 1024)) // size in KB
+                if (fiInfo.Exists && ((fiInfo.Length / 1024) > 1024)) // size in KB; a log not yet written has none
 
                 {
                     // This call is necessary to close the file,
