@@ -561,6 +561,7 @@ namespace SWFWUpdater
 
                     FastZip fsInZip = new FastZip();
                     fsInZip.ExtractZip(downloadedSWFile, newDFFolder, string.Empty);
+                    s.Close();
                 }
                 // Send Software Update MSI
                 if (Directory.Exists(newDFFolder))

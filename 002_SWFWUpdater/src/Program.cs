@@ -17,7 +17,7 @@ namespace SWFWUpdater
             Application.SetCompatibleTextRenderingDefault(false);
 
             Form1 frmMain = new Form1();
-            frmMain.CmdLine = args.ToString();
+            frmMain.CmdLine = String.Join(" ", args);
             // Each value follows its switch directly and Remove cuts a fixed count of characters,
             // so the switch must start the argument.
             foreach (string arg in args)

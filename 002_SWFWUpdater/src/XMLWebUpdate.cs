@@ -76,6 +76,11 @@ namespace SWFWUpdater
                     _ = e.Message;
                     return;
                 }
+                finally
+                {
+                    istream.Close();
+                    client.Dispose();
+                }
 
 
                 if (xmlDoc != null)
