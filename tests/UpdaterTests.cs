@@ -154,6 +154,7 @@ namespace Tests
             using (SWFWUpdater.MyTraceListener listener = new SWFWUpdater.MyTraceListener(fresh))
                 listener.WriteLine("first entry");
             Assert.Equal("first entry", File.ReadAllText(fresh).Trim());
+            File.Delete(fresh);
         }
 
         [Fact]

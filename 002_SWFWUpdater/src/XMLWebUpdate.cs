@@ -62,6 +62,7 @@ namespace SWFWUpdater
             {
 
                 _ = e.Message;
+                client.Dispose();
                 return;
             }
 
