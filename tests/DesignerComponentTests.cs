@@ -18,7 +18,7 @@ using Settings = VelmeTecLib::VelmeTec.Properties.Settings;
 namespace Tests
 {
     /// <summary>
-    /// The designer's component and list jobs (issue 5), each done through the window that Program.Main opens and checked
+    /// The designer's component and list jobs, each done through the window that Program.Main opens and checked
     /// in the template file, then the model rules they rest on. Templates and images get unique names and are removed.
     /// </summary>
     public class DesignerComponentTests : IDisposable
@@ -157,7 +157,7 @@ namespace Tests
         static string[] Messages(Designer d) { return d.Dialogs.Select(b => b.Text).ToArray(); }
 
         [Fact]
-        public void J8_AddGivesUniqueNamesSettingsDefaultsAndShowsTheTab()
+        public void AddGivesUniqueNamesSettingsDefaultsAndShowsTheTab()
         {
             SVGTemplate t = New("Add");
             string png = Png("Add");
@@ -188,7 +188,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J9_SelectFromListOrPreviewShowsTheTabWritingNothing()
+        public void SelectFromListOrPreviewShowsTheTabWritingNothing()
         {
             SVGTemplate t = New("Sel");
             t.AddTextComponent(TextTypes.StaticText);
@@ -217,7 +217,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_RenameRefusesBadNamesAndTheListsFollow()
+        public void RenameRefusesBadNamesAndTheListsFollow()
         {
             SVGTemplate t = New("Ren");
             t.AddTextComponent(TextTypes.StaticText);
@@ -253,7 +253,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J11_DeleteRemovesComponentListEntriesAndUnusedImage()
+        public void DeleteRemovesComponentListEntriesAndUnusedImage()
         {
             SVGTemplate t = New("Del");
             string png = Png("Del", Folder(t));
@@ -280,7 +280,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J12_MoveByDragKeysScrollBarsAndTypingWithinTheLabel()
+        public void MoveByDragKeysScrollBarsAndTypingWithinTheLabel()
         {
             SVGTemplate slide = New("Move"), cassette = New("MoveCas", true);
             slide.AddShapeComponent(ShapeTypes.Rectangle);
@@ -317,7 +317,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J13_ReorderMovesInListAndFileUpToTheEnds()
+        public void ReorderMovesInListAndFileUpToTheEnds()
         {
             SVGTemplate t = New("Order");
             t.AddTextComponent(TextTypes.StaticText);
@@ -341,7 +341,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J14_EveryTextPropertyIsWritten()
+        public void EveryTextPropertyIsWritten()
         {
             SVGTemplate t = New("Text");
             t.AddTextComponent(TextTypes.StaticText);
@@ -403,7 +403,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J15_EveryShapePropertyIsWritten()
+        public void EveryShapePropertyIsWritten()
         {
             SVGTemplate t = New("Shape");
             t.AddShapeComponent(ShapeTypes.Rectangle);
@@ -430,7 +430,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J16_AnotherImageReplacesTheOldFileAndSizeIsWritten()
+        public void AnotherImageReplacesTheOldFileAndSizeIsWritten()
         {
             SVGTemplate t = New("Image");
             string old = Png("Old", Folder(t)), chosen = Png("New");
@@ -455,7 +455,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J17_BarcodeTypeSizeAndCustomDataMatrixAreWritten()
+        public void BarcodeTypeSizeAndCustomDataMatrixAreWritten()
         {
             SVGTemplate slide = New("Code"), cassette = New("CodeCas", true);
             slide.AddBarcodeComponent(BarcodeType.DataMatrix);
@@ -486,7 +486,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J18_TextListEntriesAndEditOrIncrementing()
+        public void TextListEntriesAndEditOrIncrementing()
         {
             SVGTemplate t = New("List");
             t.AddTextComponent(TextTypes.OptionText);
@@ -532,7 +532,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J19_ShapeAndImageListsWithCassetteTypes()
+        public void ShapeAndImageListsWithCassetteTypes()
         {
             SVGTemplate t = New("Lists", true);
             string own = Png("Own", Folder(t)), shared = Png("Shared");
@@ -608,7 +608,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J20_InputFieldsAndPlaceholderListedLockedAndMoved()
+        public void InputFieldsAndPlaceholderListedLockedAndMoved()
         {
             SVGTemplate t = New("In");
             t.AddTextComponent(TextTypes.StaticText);
@@ -645,7 +645,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J21_BarcodeToPrintRefusalsAndTooMuchDataWarning()
+        public void BarcodeToPrintRefusalsAndTooMuchDataWarning()
         {
             SVGTemplate t = New("Out");
             string png = Png("Out", Folder(t));
@@ -683,7 +683,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J22_LogListRefusesBarcodesAndKeepsItsOrder()
+        public void LogListRefusesBarcodesAndKeepsItsOrder()
         {
             SVGTemplate t = New("Log");
             t.AddBarcodeComponent(BarcodeType.QRCode);
@@ -712,7 +712,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J23_TabsSwitchWithTheLocationBoxOnlyOnLayout()
+        public void TabsSwitchWithTheLocationBoxOnlyOnLayout()
         {
             SVGTemplate t = New("Tabs");
             t.AddTextComponent(TextTypes.StaticText);

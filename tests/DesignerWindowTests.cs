@@ -20,7 +20,7 @@ using Settings = VelmeTecLib::VelmeTec.Properties.Settings;
 namespace Tests
 {
     /// <summary>
-    /// The designer's template jobs (issue 4), each done through the window that Program.Main opens. Templates
+    /// The designer's template jobs, each done through the window that Program.Main opens. Templates
     /// get unique names and are removed afterwards; the designer's folders are those of the real exe.
     /// </summary>
     public class DesignerWindowTests : IDisposable
@@ -79,7 +79,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J1_StartListsTheTemplatesAndShowsTheSelectedOne()
+        public void StartListsTheTemplatesAndShowsTheSelectedOne()
         {
             string slide = Name("Start"), cassette = Name("StartCas");
             Designer.NewTemplate(slide, 11);
@@ -97,7 +97,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J2_NewRefusesBadAndUsedNamesThenCreatesSlideAndCassetteTemplates()
+        public void NewRefusesBadAndUsedNamesThenCreatesSlideAndCassetteTemplates()
         {
             string used = Name("Used"), slide = Name("New"), cassette = Name("NewCas");
             Designer.NewTemplate(used, 21);
@@ -128,7 +128,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J3_SelectingATemplateLoadsItsComponentsNumberCassetteTypeAndOffset()
+        public void SelectingATemplateLoadsItsComponentsNumberCassetteTypeAndOffset()
         {
             string slide = Name("Sel"), cassette = Name("SelCas");
             SVGTemplate t = Designer.NewTemplate(slide, 31);
@@ -154,7 +154,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J4_SaveAsCopiesTheTemplateUnderTheNewNameAndNumber()
+        public void SaveAsCopiesTheTemplateUnderTheNewNameAndNumber()
         {
             string source = Name("Src"), copy = Name("Copy");
             SVGTemplate t = Designer.NewTemplate(source, 41);
@@ -175,7 +175,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J5_DeleteRemovesTheTemplateOnlyAfterYes()
+        public void DeleteRemovesTheTemplateOnlyAfterYes()
         {
             string doomed = Name("Del");
             string folder = Path.GetDirectoryName(Designer.NewTemplate(doomed, 51).SVGFilename);
@@ -194,7 +194,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6_J7_NumberCassetteTypeAndOffsetAreStoredInTheFile()
+        public void NumberCassetteTypeAndOffsetAreStoredInTheFile()
         {
             string cassette = Name("Num");
             string file = Designer.NewTemplate(cassette, 61, true).SVGFilename;
@@ -213,7 +213,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J24_ExportToZipAndToThePrintingApplicationRefusingUsedIdsAndAskingToOverwrite()
+        public void ExportToZipAndToThePrintingApplicationRefusingUsedIdsAndAskingToOverwrite()
         {
             string slide = Name("Exp"), cassette = Name("ExpCas"), clash = Name("Clash");
             Designer.NewTemplate(slide, 7241);
@@ -265,7 +265,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J25_TheImageDialogImportsIntoTheLibraryAndReturnsTheChosenImage()
+        public void TheImageDialogImportsIntoTheLibraryAndReturnsTheChosenImage()
         {
             string slide = Name("Img");
             Designer.NewTemplate(slide, 251);
@@ -302,7 +302,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J26_SettingsSaveTheQualityBarOptionAndTheLanguageRelabelsTheWindow()
+        public void SettingsSaveTheQualityBarOptionAndTheLanguageRelabelsTheWindow()
         {
             Designer.Run(d =>
             {
@@ -331,7 +331,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J27_PreviewStartsThePrintingApplicationWithTemplateAndPrinterOrSaysItIsMissing()
+        public void PreviewStartsThePrintingApplicationWithTemplateAndPrinterOrSaysItIsMissing()
         {
             string slide = Name("Prev");
             Designer.NewTemplate(slide, 271);
@@ -354,7 +354,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J28_TheUpdateClientFindsAMajorUpdateOnALocalSiteAndStartsTheUpdaterToRunTheDesignerAfter()
+        public void TheUpdateClientFindsAMajorUpdateOnALocalSiteAndStartsTheUpdaterToRunTheDesignerAfter()
         {
             // The designer pings public hosts before it checks, so its updater client is tested against a local site.
             UpdateSite site = new UpdateSite();

@@ -16,7 +16,7 @@ namespace VelmeTec
         /// <summary>
         /// Sets up the shape, image-list and text-list tabs; default copies range 1–999.
         /// </summary>
-        void InitializeComponentPart4()
+        void InitializeShapeAndListLayouts()
         {
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(Form1));

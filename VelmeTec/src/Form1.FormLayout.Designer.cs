@@ -21,7 +21,7 @@ namespace VelmeTec
 		/// Controls added earlier sit in front, so Add order sets overlap; EndInit and ResumeLayout
 		/// stay last.
 		/// </summary>
-		private void InitializeComponentPart6()
+		private void InitializeFormLayout()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.buttonX_componentMoveUp.BackColor = System.Drawing.Color.Transparent;

@@ -766,11 +766,11 @@ namespace VelmeTec
             this.superTabItem_LayoutImagesList});
             this.superTabControl_ComponentLayouts.TabStyle = DevComponents.DotNetBar.eSuperTabStyle.Office2010BackstageBlue;
             this.superTabControl_ComponentLayouts.TabsVisible = false;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeTextAndBarcodeLayouts();
+            InitializeBarcodeImageAndShapeLayouts();
+            InitializeShapeAndListLayouts();
+            InitializeInputOutputLayout();
+            InitializeFormLayout();
         }
     }
 }

@@ -11,7 +11,7 @@ namespace VelmeTec
         /// This method is part of the form designer and initializes the
         /// components of the text and barcode layout panels.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeTextAndBarcodeLayouts()
         {
             this.superTabControl_ComponentLayouts.TabVerticalSpacing = 0;
 

@@ -11,7 +11,7 @@ namespace VelmeTec
         /// This method is part of the form designer and initializes the
         /// components of the barcode, image and shape layout panels.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeBarcodeImageAndShapeLayouts()
         {
             this.textBoxX_barcodeComponentName.TabIndex = 41;
             this.textBoxX_barcodeComponentName.WatermarkColor = System.Drawing.Color.LightSalmon;

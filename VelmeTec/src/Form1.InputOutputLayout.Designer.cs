@@ -17,7 +17,7 @@ namespace VelmeTec
         /// Lays out the Input-Output tab, location panel and component list; file-watcher events
         /// run on the UI thread.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeInputOutputLayout()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form1));
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
