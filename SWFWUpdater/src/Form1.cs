@@ -91,7 +91,6 @@ namespace SWFWUpdater
         public string RunAfter { get; set; }
         public short LanguageIn { get; set; }
 
-        private bool _restartRequired;
         private const int ERROR_SUCCESS_REBOOT_REQUIRED = 3010;
 
         private void Form1_Load(object sender, EventArgs e)
@@ -191,7 +190,7 @@ namespace SWFWUpdater
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_NorwegianCulture;
             }
-            else if (LanguageIn == (short)Languages.Protuguese)
+            else if (LanguageIn == (short)Languages.Portuguese)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = m_PortugueseCulture;
             }
@@ -404,12 +403,11 @@ namespace SWFWUpdater
 
         private Double VersionAsDouble(string fwVerString)
         {
-            int rev1 = 0;
-            int rev2 = 0;
-            double totalVer = 0;
+            int major = 0;
+            int minor = 0;
             try
             {
-                rev1 = Convert.ToInt32(fwVerString.Split('.')[0]);
+                major = Convert.ToInt32(fwVerString.Split('.')[0]);
             }
             catch (Exception e)
             {
@@ -418,15 +416,14 @@ namespace SWFWUpdater
             }
             try
             {
-                rev2 = Convert.ToInt32(fwVerString.Split('.')[1]);
+                minor = Convert.ToInt32(fwVerString.Split('.')[1]);
             }
             catch (Exception e)
             {
                 trace.LogError("Exception getting Minor version from " + fwVerString + "  " + e.Message);
                 return 0;
             }
-            totalVer = rev1 + rev2/100.0;
-            return totalVer;
+            return major + minor/100.0;
         }
 
         private Boolean DoesFWNeedUpdating(string currentVersion, string updateVersion)
@@ -466,7 +463,7 @@ namespace SWFWUpdater
                     {
                         backgroundWorkerRunUpdate.ReportProgress(20, myStringHandler.GetString("FWDownloadingUpdate"));
                         string myFWFile = UpdateLocation.Replace(Path.GetFileName(UpdateLocation), updateFile);
-                        downloadedFile = GetUpdatesFilePath(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Veltaro\\SWFWUpdater\\Updates\\", updateFile);
+                        downloadedFile = GetUpdatesFilePath(programDataPath + "\\Updates\\", updateFile);
                         try
                         {
                             trace.LogMsg("Downloading FW Update from: " + myFWFile + " to: " + downloadedFile);
@@ -481,29 +478,29 @@ namespace SWFWUpdater
                     }
 
                     // Unzip Firmware Update
-                    string newDFFolder;
-                    newDFFolder = Path.GetDirectoryName(downloadedFile) + @"\" + Path.GetFileNameWithoutExtension(downloadedFile);
+                    string extractFolder;
+                    extractFolder = Path.GetDirectoryName(downloadedFile) + @"\" + Path.GetFileNameWithoutExtension(downloadedFile);
                     if (File.Exists(downloadedFile))
                     {
                         backgroundWorkerRunUpdate.ReportProgress(25, myStringHandler.GetString("FWExtractingUpdate"));
 
-                        if (!Directory.Exists(newDFFolder))
+                        if (!Directory.Exists(extractFolder))
                         {
-                            trace.LogMsg("Creating " + newDFFolder);
-                            Directory.CreateDirectory(newDFFolder);
+                            trace.LogMsg("Creating " + extractFolder);
+                            Directory.CreateDirectory(extractFolder);
                         }
-                        trace.LogMsg("Unzipping FW Update to " + newDFFolder);
+                        trace.LogMsg("Unzipping FW Update to " + extractFolder);
 
                         ZipInputStream s = new ZipInputStream(File.OpenRead(downloadedFile));
 
                         FastZip fsInZip = new FastZip();
-                        fsInZip.ExtractZip(downloadedFile, newDFFolder, string.Empty);
+                        fsInZip.ExtractZip(downloadedFile, extractFolder, string.Empty);
                         s.Close();
                     }
                     // Send Firmware Update
-                    if (Directory.Exists(newDFFolder))
+                    if (Directory.Exists(extractFolder))
                     {
-                        foreach (string subFile in Directory.GetFiles(newDFFolder))
+                        foreach (string subFile in Directory.GetFiles(extractFolder))
                         {
                             if (Path.GetExtension(subFile).ToLower().Contains("fzp"))
                             {
@@ -531,7 +528,7 @@ namespace SWFWUpdater
                 {
                     backgroundWorkerRunUpdate.ReportProgress(75, myStringHandler.GetString("SWDownloadingUpdate"));
                     string mySWFile = UpdateLocation.Replace(Path.GetFileName(UpdateLocation), webUpdate.SoftwareUpdateFile);
-                    downloadedSWFile = GetUpdatesFilePath(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Veltaro\\SWFWUpdater\\Updates\\", webUpdate.SoftwareUpdateFile);
+                    downloadedSWFile = GetUpdatesFilePath(programDataPath + "\\Updates\\", webUpdate.SoftwareUpdateFile);
 
                     try
                     {
@@ -545,28 +542,28 @@ namespace SWFWUpdater
                     }
                 }
                 // Unzip Software Update
-                string newDFFolder;
-                newDFFolder = Path.GetDirectoryName(downloadedSWFile) + @"\" + Path.GetFileNameWithoutExtension(downloadedSWFile);
+                string extractFolder;
+                extractFolder = Path.GetDirectoryName(downloadedSWFile) + @"\" + Path.GetFileNameWithoutExtension(downloadedSWFile);
                 if (File.Exists(downloadedSWFile))
                 {
                     backgroundWorkerRunUpdate.ReportProgress(25, myStringHandler.GetString("SWExtractingUpdate"));
-                    if (!Directory.Exists(newDFFolder))
+                    if (!Directory.Exists(extractFolder))
                     {
-                        trace.LogMsg("Creating " + newDFFolder);
-                        Directory.CreateDirectory(newDFFolder);
+                        trace.LogMsg("Creating " + extractFolder);
+                        Directory.CreateDirectory(extractFolder);
                     }
-                    trace.LogMsg("Unzipping SW Update to " + newDFFolder);
+                    trace.LogMsg("Unzipping SW Update to " + extractFolder);
 
                     ZipInputStream s = new ZipInputStream(File.OpenRead(downloadedSWFile));
 
                     FastZip fsInZip = new FastZip();
-                    fsInZip.ExtractZip(downloadedSWFile, newDFFolder, string.Empty);
+                    fsInZip.ExtractZip(downloadedSWFile, extractFolder, string.Empty);
                     s.Close();
                 }
                 // Send Software Update MSI
-                if (Directory.Exists(newDFFolder))
+                if (Directory.Exists(extractFolder))
                 {
-                    foreach (string subFile in Directory.GetFiles(newDFFolder))
+                    foreach (string subFile in Directory.GetFiles(extractFolder))
                     {
                         if (Path.GetExtension(subFile).ToLower().Contains("msi") )
                         {
@@ -607,30 +604,13 @@ namespace SWFWUpdater
             {
                 trace.LogMsg("Process.Start.  Arguments = " + startInfo.Arguments);
                 Process myProcess = Process.Start(startInfo);
-                bool bExitCode = MyWaitForExit(myProcess);
-                return bExitCode; 
+                return MyWaitForExit(myProcess);
             }
             catch (Exception e)
             {
                 trace.LogError("Exception running update " + e.Message);
             }
             return false;
-        }
-
-        private void LaunchApp()
-        {
-            if (!string.IsNullOrEmpty(RunAfter))
-            {
-                try
-                {
-                    trace.LogMsg("Starting Process: " + RunAfter);
-                    Process.Start(RunAfter);
-                }
-                catch (Exception e)
-                {
-                    trace.LogError("Exception launching app.  " + e.Message);
-                }
-            }
         }
 
         private bool MyWaitForExit(Process myProcess)

@@ -49,7 +49,7 @@ namespace SWFWUpdater
 
                 {
                     // This call is necessary to close the file,
-                    //  otherwise we can't delete it
+                    //  otherwise we can't truncate it
                     this.Close();
                     try
                     {

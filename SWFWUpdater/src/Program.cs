@@ -34,7 +34,7 @@ namespace SWFWUpdater
                     try
                     {
                         short lang = Convert.ToInt16(language);
-                        // Only 1 to 18, the Languages values from English to Protuguese, are
+                        // Only 1 to 18, the Languages values from English to Portuguese, are
                         // accepted; zero, negatives, text or values beyond Int16 fall back to 1.
                         if (lang > 0 && lang <= 18)
                             frmMain.LanguageIn = lang;
@@ -101,32 +101,6 @@ namespace SWFWUpdater
 
 
         }
-    }
-
-    /// <summary>
-    /// Available languages to substitute
-    /// </summary>
-    public enum Languages : uint
-    {
-        Unknown = 0,
-        English = 1,
-        Spanish = 2,
-        German = 3, 
-        French = 4,
-        Italian = 5,
-        Japanese = 6,
-        Korean = 7,
-        ChineseSimp = 8,
-        ChineseTrad = 9,
-        Dutch = 10,
-        Swedish = 11,
-        Finnish = 12,
-        Danish = 13,
-        Russian = 14,
-        Norwegian = 15,
-        Czech = 16,
-        Greek = 17,
-        Protuguese = 18,
     }
 
     public enum UpdateType : int

@@ -49,9 +49,8 @@ namespace SWFWUpdater
             {
                 sReturn = this._resManager.GetString(sID);
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string sLog = e.Message;
                 sReturn = "Unknown";
             }
             return sReturn;

@@ -26,7 +26,7 @@ namespace SWFWUpdater
         public string CassetteUpdateDetails;
         public string CassetteRobotUpdateDetails;
 
-        private string File;
+        private string location;
         private XmlDocument xmlDoc;
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace SWFWUpdater
         /// </summary>
         public XMLWebUpdate(string sFileIn)
         {
-            File = sFileIn;
+            location = sFileIn;
             xmlDoc = new XmlDocument();
             // With no resolver, DTDs and external entities referenced by the manifest are not
             // fetched.
@@ -56,12 +56,10 @@ namespace SWFWUpdater
             Stream istream;
             try
             {
-                istream = client.OpenRead(File);
+                istream = client.OpenRead(location);
             }
-            catch (Exception e)
+            catch (Exception)
             {
-
-                _ = e.Message;
                 client.Dispose();
                 return;
             }
@@ -72,9 +70,8 @@ namespace SWFWUpdater
                 {
                     xmlDoc.Load(istream);
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
-                    _ = e.Message;
                     return;
                 }
                 finally
