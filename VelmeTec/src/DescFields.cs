@@ -11,11 +11,11 @@ namespace VelmeTec
         /// </summary>
         public const string Barcode = "#Barcode#";
         /// <summary>
-        /// Description denoting a list of images to be attachced to a desc element by the name of desc_TextList
+        /// Description denoting a list of images to be attached to a desc element by the name of desc_ImageList
         /// </summary>
         public const string ImageList = "#Image#";
         /// <summary>
-        /// Description denoting a list of shapes to be attachced to a desc element by the name of desc_TextList
+        /// Description denoting a list of shapes to be attached to a desc element by the name of desc_ShapeList
         /// </summary>
         public const string ShapeList = "#ColorBlock#";
     }

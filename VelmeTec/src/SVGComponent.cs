@@ -12,7 +12,7 @@ namespace VelmeTec
     /// </summary>
     abstract class SVGComponent
     {
-        public static readonly XNamespace SvgNs = "http://www.w3.org/2000/svg";
+        public static readonly XNamespace Ns = "http://www.w3.org/2000/svg";
         public static readonly XNamespace XlinkNs = "http://www.w3.org/1999/xlink";
 
         protected bool _ShowHideCheckbox;
@@ -28,11 +28,6 @@ namespace VelmeTec
         }
 
         public TracerST Trace { get; private set; }
-
-        public XNamespace Ns
-        {
-            get { return SvgNs; }
-        }
 
         public XElement MyXmlNode { get; set; }
 

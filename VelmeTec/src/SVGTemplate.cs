@@ -57,7 +57,7 @@ namespace VelmeTec
             string folder = Path.Combine(templatesFolder, templateName);
             Directory.CreateDirectory(folder);
             string svgFilename = Path.Combine(folder, templateName + ".svg");
-            var doc = new XDocument(new XElement(SVGComponent.SvgNs + "svg",
+            var doc = new XDocument(new XElement(SVGComponent.Ns + "svg",
                                                  new XAttribute(XNamespace.Xmlns + "xlink", SVGComponent.XlinkNs),
                                                  new XAttribute(SVGAttKey.Width, templateSize.Width),
                                                  new XAttribute(SVGAttKey.Height, templateSize.Height),
@@ -175,9 +175,9 @@ namespace VelmeTec
         public SVGText AddTextComponent(TextTypes textType)
         {
             var text = new SVGText(NewComponentName("Text"), textType);
-            text.MyXmlNode = new XElement(SVGComponent.SvgNs + "text", new XAttribute(SVGAttKey.ID, text.ComponentName),
-                                          new XElement(SVGComponent.SvgNs + SVGElement.Desc, TextStrings.Desc(textType)),
-                                          new XElement(SVGComponent.SvgNs + SVGElement.Tspan, text.TspanValue));
+            text.MyXmlNode = new XElement(SVGComponent.Ns + "text", new XAttribute(SVGAttKey.ID, text.ComponentName),
+                                          new XElement(SVGComponent.Ns + SVGElement.Desc, TextStrings.Desc(textType)),
+                                          new XElement(SVGComponent.Ns + SVGElement.Tspan, text.TspanValue));
             // The setters write the constructor's defaults into the new node.
             text.LocationText_X = text.LocationText_X;
             text.LocationText_Y = text.LocationText_Y;
@@ -367,7 +367,7 @@ namespace VelmeTec
             foreach (XElement xml in _doc.Root.Elements())
             {
                 string name = (string)xml.Attribute(SVGAttKey.ID) ?? "";
-                XElement desc = xml.Element(SVGComponent.SvgNs + SVGElement.Desc);
+                XElement desc = xml.Element(SVGComponent.Ns + SVGElement.Desc);
                 string localName = xml.Name.LocalName;
                 SVGComponent component = null;
                 if (localName == "text")
@@ -663,11 +663,6 @@ namespace VelmeTec
         public TextListOption GetTextListOption(int index)
         {
             return ((SVGText)CurrentComponent).TextListOptionList[index];
-        }
-
-        public List<TextListOption> TextListGrid()
-        {
-            return ((SVGText)CurrentComponent).TextListOptionList.ToList();
         }
 
         public void AddShapesOptionsToList(string name, AvailColors color, int copies, int slideType)

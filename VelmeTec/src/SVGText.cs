@@ -477,8 +477,8 @@ namespace VelmeTec
                         {
                             // Add the whitespace that would separate the incoming text to be in the center
                             // Wasn't centering correctly. Added concatenating to the extra string (_ places).
-                            int srtIndex = ComponentName.Length + (_maxCharsEditText - ComponentName.Length) / 2;
-                            tspanValue = tspanValue.PadLeft(srtIndex, '_');
+                            int leftPaddedLength = ComponentName.Length + (_maxCharsEditText - ComponentName.Length) / 2;
+                            tspanValue = tspanValue.PadLeft(leftPaddedLength, '_');
                             // Add extra whitespace so that the max chars is what is represented
                             tspanValue = tspanValue.PadRight(_maxCharsEditText, '_');
                         }
@@ -517,8 +517,8 @@ namespace VelmeTec
             {
                 // Add the whitespace that would separate the incoming text to be in the center
                 // Wasn't centering correctly. Added concatenating to the extra string (_ places).
-                int srtIndex = myText.Length + (maxChars - myText.Length) / 2;
-                myText = myText.PadLeft(srtIndex, '_');
+                int leftPaddedLength = myText.Length + (maxChars - myText.Length) / 2;
+                myText = myText.PadLeft(leftPaddedLength, '_');
                 // Add extra whitespace so that the max chars is what is represented
                 myText = myText.PadRight(maxChars, '_');
             }

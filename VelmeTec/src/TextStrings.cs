@@ -90,13 +90,13 @@ namespace VelmeTec
         /// <summary>
         /// Returns the desc marker for a type. For IncrementLetter this is "#EditText#".
         /// </summary>
-        public static string Desc(TextTypes txtOpt)
+        public static string Desc(TextTypes textType)
         {
-            return TextInfoList.Where(txtInfo => txtInfo.TextType == txtOpt).Select(txtInfo => txtInfo.XmlString).First();
+            return TextInfoList.Where(txtInfo => txtInfo.TextType == textType).Select(txtInfo => txtInfo.XmlString).First();
         }
-        public static string Combo(TextTypes txtOpt)
+        public static string Combo(TextTypes textType)
         {
-            return TextInfoList.Where(txtInfo => txtInfo.TextType == txtOpt).Select(txtInfo => txtInfo.ComboBoxString).First();
+            return TextInfoList.Where(txtInfo => txtInfo.TextType == textType).Select(txtInfo => txtInfo.ComboBoxString).First();
         }
     }
 }
