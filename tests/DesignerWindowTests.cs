@@ -319,7 +319,7 @@ namespace Tests
                 Assert.Equal("New", newTemplate.Text);
                 Settings.Default.Reload();
                 Assert.True(Settings.Default.AutoPrintQualityBar);
-                Assert.Equal(3, Settings.Default.Language);
+                Assert.Equal((int)Languages.German, Settings.Default.Language);
             });
             // At the first start the language follows the system's UI culture.
             CultureInfo system = Thread.CurrentThread.CurrentUICulture;

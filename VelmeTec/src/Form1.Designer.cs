@@ -236,12 +236,10 @@ namespace VelmeTec
         private void OnPaintDotNetCheckbox(object sender, PaintEventArgs e)
         {
             var checkBox = (CheckBoxX)sender;
-            using (Font MyFont = new Font(checkBox.Font.Name, checkBox.Font.SizeInPoints))
+            using (Font font = new Font(checkBox.Font.Name, checkBox.Font.SizeInPoints))
             {
-                var checkSize = checkBox.Size;
-                checkSize.Width = checkBox.Size.Width;
                 SizeF extent;
-                using (Font suggestedFont = AppropriateFont(e.Graphics,5, checkBox.Font.SizeInPoints,checkSize, checkBox.Text, MyFont, out extent))
+                using (Font suggestedFont = AppropriateFont(e.Graphics,5, checkBox.Font.SizeInPoints,checkBox.Size, checkBox.Text, font, out extent))
                 {
                     if (Math.Abs(suggestedFont.SizeInPoints - checkBox.Font.SizeInPoints) > _epsilon)
                     {
@@ -257,7 +255,7 @@ namespace VelmeTec
         private void OnPaintDotNetButton(object sender, PaintEventArgs e)
         {
             var button = (ButtonX) sender;
-            using (Font MyFont = new Font(button.Font.Name, button.Font.SizeInPoints))
+            using (Font font = new Font(button.Font.Name, button.Font.SizeInPoints))
             {
                 var buttonSize = button.Size;
                 // For buttons, also account for the padding of the buttons
@@ -268,7 +266,7 @@ namespace VelmeTec
                 string testString = button.Text;
                 if (button.Text.Contains(' '))
                 {
-                    using (Font suggestedFont = AppropriateFont(e.Graphics, 5, button.Font.SizeInPoints, buttonSize, testString, MyFont, out extent))
+                    using (Font suggestedFont = AppropriateFont(e.Graphics, 5, button.Font.SizeInPoints, buttonSize, testString, font, out extent))
                     {
                         if (suggestedFont.SizeInPoints < 6)
                         {
@@ -307,7 +305,7 @@ namespace VelmeTec
                     }
                 }
 
-                using (Font suggestedFont = AppropriateFont(e.Graphics, 5, button.Font.SizeInPoints, buttonSize, testString, MyFont, out extent))
+                using (Font suggestedFont = AppropriateFont(e.Graphics, 5, button.Font.SizeInPoints, buttonSize, testString, font, out extent))
                 {
                     if (Math.Abs(suggestedFont.SizeInPoints - button.Font.SizeInPoints) > _epsilon)
                     {
@@ -323,10 +321,10 @@ namespace VelmeTec
         private void OnPaintDotNetLabel(object sender, PaintEventArgs e)
         {
             var label = (LabelX)sender;
-            using (Font MyFont = new Font(label.Font.Name, label.Font.SizeInPoints))
+            using (Font font = new Font(label.Font.Name, label.Font.SizeInPoints))
             {
                 SizeF extent;
-                using (Font suggestedFont = AppropriateFont(e.Graphics, 5, label.Font.SizeInPoints, label.Size, label.Text, MyFont, out extent))
+                using (Font suggestedFont = AppropriateFont(e.Graphics, 5, label.Font.SizeInPoints, label.Size, label.Text, font, out extent))
                 {
                     if (Math.Abs(suggestedFont.SizeInPoints - label.Font.SizeInPoints) > _epsilon)
                     {
@@ -362,8 +360,8 @@ namespace VelmeTec
             // Then scale the font size by that amount.
             if (maxFontSize > minFontSize)
             {
-                float vertScale = layoutSize.Height / (float)extent.Height;
-                float horzScale = layoutSize.Width / (float)extent.Width;
+                float vertScale = layoutSize.Height / extent.Height;
+                float horzScale = layoutSize.Width / extent.Width;
                 // Use whichever is smaller
                 float scale = vertScale < horzScale ? vertScale : horzScale;
                 float suggestedFontSize = f.Size * scale;
@@ -529,36 +527,36 @@ namespace VelmeTec
             }
         }
 
-        public int cassetteTemplateSectionIndex()
+        public int CassetteTemplateSectionIndex()
         {
             return comboBoxEx_TemplateName.FindStringExact("----  Cassette Printer Templates  ----");
         }
 
         private void radioButtonSlidePrinter_CheckedChanged(object sender, EventArgs e)
         {
-            radioButtonSlidePrinter.Checked = radioButtonCassettePrinter.Checked ? false : true;
+            radioButtonSlidePrinter.Checked = !radioButtonCassettePrinter.Checked;
         }
 
         private void radioButtonCassettePrinter_CheckedChanged(object sender, EventArgs e)
         {
-            radioButtonCassettePrinter.Checked = radioButtonSlidePrinter.Checked ? false : true;
+            radioButtonCassettePrinter.Checked = !radioButtonSlidePrinter.Checked;
         }
 
-        private void selectComboBoxEntryByName(string selectTemplateName)
+        private void SelectComboBoxEntryByName(string selectTemplateName)
         {
             comboBoxEx_TemplateName.SelectedIndex = comboBoxEx_TemplateName.FindStringExact(selectTemplateName) != -1 ? comboBoxEx_TemplateName.FindStringExact(selectTemplateName) : 1;
         }
 
-        private void updateTemplateNameComboBox()
+        private void UpdateTemplateNameComboBox()
         {
             comboBoxEx_TemplateName.Items.Clear();
 
             // Add Slide Printer folders (if the setting Properties.Settings.Default.HideSlidePrinter is true, just shows cassette prints)
             if (Properties.Settings.Default.HideSlidePrinter == false)
             {
-                string[] aFolders = Directory.GetDirectories(_dataFolderTemplates);
+                string[] folders = Directory.GetDirectories(_dataFolderTemplates);
                 comboBoxEx_TemplateName.Items.Add("----  Slide Printer Templates  ----");
-                foreach (string folder in aFolders)
+                foreach (string folder in folders)
                 {
                     string foldername = Path.GetFileName(folder);
                     string fileToFind = foldername + ".svg";
@@ -571,12 +569,12 @@ namespace VelmeTec
             }
             if (Properties.Settings.Default.HideCassettePrinter == false)
             {
-                string[] aFoldersCassette = Directory.GetDirectories(_dataFolderTemplatesCassette);
-                if (aFoldersCassette.Count() > 0)
+                string[] cassetteFolders = Directory.GetDirectories(_dataFolderTemplatesCassette);
+                if (cassetteFolders.Count() > 0)
                 {
                     comboBoxEx_TemplateName.Items.Add("----  Cassette Printer Templates  ----");
 
-                    foreach (string folder in aFoldersCassette)
+                    foreach (string folder in cassetteFolders)
                     {
                         string foldername = Path.GetFileName(folder);
                         string fileToFind = foldername + ".svg";
@@ -612,11 +610,11 @@ namespace VelmeTec
 
         private void UpdateDataMatrixAttributes()
         {
-            int barcodeSize_Width;
-            int barcodeSize_Height;
-            ParseDataMatrixSize(out barcodeSize_Width, out barcodeSize_Height);
-            _svgT.UpdateSize_X(barcodeSize_Width);
-            _svgT.UpdateSize_Y(barcodeSize_Height);
+            int width;
+            int height;
+            ParseDataMatrixSize(out width, out height);
+            _svgT.UpdateSize_X(width);
+            _svgT.UpdateSize_Y(height);
 
             // Save the size and module-width information to be automatically restored each time we modify it
             Properties.Settings.Default.LastDataMatrixCustomSize = comboBoxExBarcodeSize.SelectedItem.ToString();

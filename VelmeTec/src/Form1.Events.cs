@@ -111,7 +111,7 @@ namespace VelmeTec
         {
             _trace.LogMsg("buttonX_SaveAsTemplate_Click");
 
-            var requestedTemplateName = comboBoxEx_TemplateName.Text;
+            var sourceTemplateName = comboBoxEx_TemplateName.Text;
             var templateNamesAlreadyInUse = comboBoxEx_TemplateName.Items.Cast<object>().Select(o => o.ToString()).ToList();
             // The third argument is one more than the number of combo entries: 5 entries pass 6.
             var t = new FormTemplateName("", templateNamesAlreadyInUse, (comboBoxEx_TemplateName.Items.Count + 1));
@@ -127,8 +127,7 @@ namespace VelmeTec
                     // A selected entry after the cassette section header means a cassette
                     // template. An index of -1 means there is no such section, and everything goes
                     // to the regular templates folder.
-                    if (((comboBoxEx_TemplateName.SelectedIndex > (cassetteTemplateSectionIndex())) &&
-                         (cassetteTemplateSectionIndex() != -1)))
+                    if (IsCassetteTemplate())
                     {
                         destDir = _dataFolderTemplatesCassette + newTemplateName + "\\";
                     }
@@ -143,10 +142,10 @@ namespace VelmeTec
                     string destFile;
                     foreach (string s in files)
                     {
-                        var hold = Path.GetFileName(s);
-                        if (hold != null)
+                        var fileName = Path.GetFileName(s);
+                        if (fileName != null)
                         {
-                            destFile = Path.Combine(destDir, hold);
+                            destFile = Path.Combine(destDir, fileName);
                             // Overwrite is on, so files already in a folder of the same name are
                             // replaced. GetFiles is top-level only, so subfolders are not copied.
                             File.Copy(s, destFile, true);
@@ -160,12 +159,12 @@ namespace VelmeTec
                     // The copied SVG still has the old template name and is renamed inside the new
                     // folder. File.Move throws if that file is missing or the new name already
                     // exists; the catch then only logs, and the copied folder remains.
-                    string sourceFile = Path.Combine(destDir, requestedTemplateName + ".svg");
+                    string sourceFile = Path.Combine(destDir, sourceTemplateName + ".svg");
                     destFile = Path.Combine(destDir, newTemplateName + ".svg");
                     File.Move(sourceFile, destFile);
 
                     // Remove the working duplicate (tmp)
-                    sourceFile = Path.Combine(destDir, requestedTemplateName + "_tmp.svg");
+                    sourceFile = Path.Combine(destDir, sourceTemplateName + "_tmp.svg");
                     if (File.Exists(sourceFile))
                     {
                         File.Delete(sourceFile);
@@ -179,9 +178,9 @@ namespace VelmeTec
                     integerInput_templateNumber.Value = t.TemplateNumber;
                     // The combo box is rebuilt before selecting, because the new name has to be in
                     // the list to be selected.
-                    updateTemplateNameComboBox();
-                    _trace.LogMsg(requestedTemplateName + " saved as " + newTemplateName + " and added to the combobox.  Select it now.");
-                    selectComboBoxEntryByName(newTemplateName);
+                    UpdateTemplateNameComboBox();
+                    _trace.LogMsg(sourceTemplateName + " saved as " + newTemplateName + " and added to the combobox.  Select it now.");
+                    SelectComboBoxEntryByName(newTemplateName);
                     UpdateTemplateUI();                    
                 }
                 catch (Exception ex)
@@ -208,7 +207,7 @@ namespace VelmeTec
             {
                 var templateList = comboBoxEx_TemplateName.Items.Cast<string>().ToList();
                 // An empty install location means the printing app was not found.
-                var oemPrintingAppInstalled = (GetAppInstallLocation() != "" ? true : false);
+                var oemPrintingAppInstalled = (GetAppInstallLocation() != "");
                 var f = new FormExport(templateList, (comboBoxEx_TemplateName.SelectedIndex), oemPrintingAppInstalled)
                     {
                         TemplatesFolder = _dataFolderTemplates,
@@ -227,7 +226,7 @@ namespace VelmeTec
             FormSettings f = new FormSettings();
             // Subscribing before ShowDialog lets a language change made inside the modal dialog
             // update this form's strings.
-            f.LanguageChanged += LanguageChangedEventHandler;
+            f.LanguageChanged += FormSettingsLanguageChanged;
             f.ShowDialog();
             f.Dispose();
         }
@@ -361,8 +360,7 @@ namespace VelmeTec
             {
                 if (_svgT.CurrentComponent.ComponentType == SVGComponentType.Text)
                 {
-                    var svgText = (SVGText)_svgT.CurrentComponent;
-                    textBoxX_tSpan.Text = (svgText).TspanValue;
+                    textBoxX_tSpan.Text = ((SVGText)_svgT.CurrentComponent).TspanValue;
                 }
             }
             // on blank input reset to original name
@@ -390,12 +388,12 @@ namespace VelmeTec
         private Boolean IsNameValid(String name)
         {
             var returnVal = true;
-            var invalidFileChars = Path.GetInvalidPathChars();
-            var invalidPathChars = Path.GetInvalidFileNameChars();
+            var invalidPathChars = Path.GetInvalidPathChars();
+            var invalidFileChars = Path.GetInvalidFileNameChars();
 
             // Both the invalid-path and the invalid-file-name sets are checked. Only the first bad
             // character found is reported.
-            foreach (Char c in invalidFileChars)
+            foreach (Char c in invalidPathChars)
             {
                 if (name.Contains(c))
                 {
@@ -407,7 +405,7 @@ namespace VelmeTec
             }
             if (returnVal)
             {
-                foreach (Char c in invalidPathChars)
+                foreach (Char c in invalidFileChars)
                 {
                     if (name.Contains(c))
                     {
@@ -436,24 +434,24 @@ namespace VelmeTec
             MoveListViewItems(listViewEx_Components, MoveDirection.Up);
         }
 
-        private void MoveListViewItems(ListViewEx sender, MoveDirection direction)
+        private void MoveListViewItems(ListViewEx listView, MoveDirection direction)
         {
             // The enum value is used directly as the index offset, so Down must equal +1 and Up
             // -1.
             var m = (int)direction;
             // Check whether the index is in range 
-            if (sender.SelectedItems.Count > 0 &&
-                ((direction == MoveDirection.Down && sender.SelectedItems[sender.SelectedItems.Count - 1].Index < sender.Items.Count - 1) ||
-                 (direction == MoveDirection.Up && (sender.SelectedItems[0].Index > 0))))
+            if (listView.SelectedItems.Count > 0 &&
+                ((direction == MoveDirection.Down && listView.SelectedItems[listView.SelectedItems.Count - 1].Index < listView.Items.Count - 1) ||
+                 (direction == MoveDirection.Up && (listView.SelectedItems[0].Index > 0))))
             {
-                foreach (ListViewItem item in sender.SelectedItems)
+                foreach (ListViewItem item in listView.SelectedItems)
                 {
                     // The new index is taken before RemoveAt, and the item is selected again after
                     // Insert because removing it drops the selection.
                     var newIndex = item.Index + m;
-                    sender.Items.RemoveAt(item.Index);
-                    sender.Items.Insert(newIndex, item);
-                    listViewEx_Components.Items[newIndex].Selected = true;
+                    listView.Items.RemoveAt(item.Index);
+                    listView.Items.Insert(newIndex, item);
+                    listView.Items[newIndex].Selected = true;
                 }
             }
         }
@@ -506,9 +504,9 @@ namespace VelmeTec
 
         private void CloseProcess(string name)
         {
-            var arrayProcess = Process.GetProcesses();
+            var processes = Process.GetProcesses();
 
-            foreach (var proc in arrayProcess)
+            foreach (var proc in processes)
             {
                 // ProcessName has no ".exe", which matches the bare name kept in settings.
                 if (name == proc.ProcessName)
@@ -630,17 +628,16 @@ namespace VelmeTec
 
         private void MoveComponentX(int value)
         {
-            if (((comboBoxEx_TemplateName.SelectedIndex > (cassetteTemplateSectionIndex())) &&
-                 (cassetteTemplateSectionIndex() != -1)))
+            if (IsCassetteTemplate())
             {
                 // The maximum is reset on every move: the cassette label width for cassette
-                // templates, 260 otherwise. Values outside the range are ignored, so a drag stops
+                // templates, the slide label width otherwise. Values outside the range are ignored, so a drag stops
                 // at the edge.
                 hScrollBarAdv_locationX.Maximum = _selectedSize.Width;
             }
             else
             {
-                hScrollBarAdv_locationX.Maximum = 260;
+                hScrollBarAdv_locationX.Maximum = SVGTemplate.SlideTemplateSize.Width;
             }
             if (((value <= hScrollBarAdv_locationX.Maximum) && (value >= hScrollBarAdv_locationX.Minimum)))
             {
@@ -652,15 +649,13 @@ namespace VelmeTec
 
         private void MoveComponentY(int value)
         {
-            if (((comboBoxEx_TemplateName.SelectedIndex > (cassetteTemplateSectionIndex())) &&
-                 (cassetteTemplateSectionIndex() != -1)))
+            if (IsCassetteTemplate())
             {
                 vScrollBarAdv_locationY.Maximum = _selectedSize.Height;
             }
             else
             {
-                // Height limit for non-cassette templates, matching the fixed width limit of 260.
-                vScrollBarAdv_locationY.Maximum = 200;
+                vScrollBarAdv_locationY.Maximum = SVGTemplate.SlideTemplateSize.Height;
             }
             if (((value <= vScrollBarAdv_locationY.Maximum) && (value >= vScrollBarAdv_locationY.Minimum)))
             {
@@ -690,11 +685,10 @@ namespace VelmeTec
         {
             bool major;
             var currentVer = Application.ProductVersion;
-            var updateLoc = Settings.Default.UpdateLocation;
 
             if (_updater.UpdateAvailable(Application.StartupPath + "\\SWFWUpdater\\SWFWUpdater.exe",
                                          currentVer,
-                                         updateLoc,
+                                         Settings.Default.UpdateLocation,
                                          out major))
             {
                 // Only a major update prompts the user; other available updates are not acted on
@@ -735,15 +729,12 @@ namespace VelmeTec
 
         private void SVGPictureBox1MouseMove(Object sender, MouseEventArgs e)
         {
-            var eX = e.Location.X;
-            var eY = e.Location.Y;
-
             if (_fDragging)
             {
                 // Keeps the pointer-to-component offset taken at mouse down. Component at 50,
                 // press at 60 gives delta -10; moving the pointer to 80 puts the component at 70.
-                MoveComponentX(eX + _dragDeltaX);
-                MoveComponentY(eY + _dragDeltaY);
+                MoveComponentX(e.Location.X + _dragDeltaX);
+                MoveComponentY(e.Location.Y + _dragDeltaY);
             }
         }
 
@@ -792,7 +783,7 @@ namespace VelmeTec
             _fDragging = false;
             _trace.LogMsg("Mouse Up.  Stop Moving component.");
         }
-        private void LanguageChangedEventHandler(Object sender, System.EventArgs e)
+        private void FormSettingsLanguageChanged(Object sender, System.EventArgs e)
         {
             UpdateStrings();
         }

@@ -1,13 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using VelmeTec;
 using Font = System.Drawing.Font;
-using Graphics = System.Drawing.Graphics;
-using Message = System.Windows.Forms.Message;
 
 namespace VelmeTec
 {
@@ -693,7 +688,7 @@ namespace VelmeTec
             this.buttonX_AddBarcode.TabIndex = 101;
             this.buttonX_AddBarcode.Text = "Barcode";
             this.buttonX_AddBarcode.Tooltip = "Add a new output barcode component";
-            this.buttonX_AddBarcode.Click += this.ButtonX_AddBarcodeComponentClick;
+            this.buttonX_AddBarcode.Click += this.ButtonXAddBarcodeComponentClick;
             this.buttonX_AddBarcode.Paint += this.OnPaintDotNetButton;
             // 
             // buttonX_AddImage

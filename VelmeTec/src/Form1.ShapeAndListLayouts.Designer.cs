@@ -1,11 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
-using System.Drawing.Printing;
-using Ionic.Zip;
 
 namespace VelmeTec
 {
@@ -300,7 +293,7 @@ namespace VelmeTec
             this.comboBox_imagesList.Name = "comboBox_imagesList";
             this.comboBox_imagesList.Size = new System.Drawing.Size(199, 38);
             this.comboBox_imagesList.TabIndex = 107;
-            this.comboBox_imagesList.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.ComboBoxImageSelectionDrawItem);
+            this.comboBox_imagesList.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.ComboBoxImagesListDrawItem);
             // 
             // checkBoxX_imagesListSetCopies
             // 

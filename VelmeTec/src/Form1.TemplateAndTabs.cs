@@ -108,7 +108,7 @@ namespace VelmeTec
                 }
             }
 
-            updateTemplateNameComboBox();
+            UpdateTemplateNameComboBox();
             // Entry 0 is a section header; selecting entry 1 loads the first template.
             if (comboBoxEx_TemplateName.Items.Count > 1)
             {
@@ -270,7 +270,7 @@ namespace VelmeTec
 
                     // The combo box is rebuilt first, because the new name has to be in it to be
                     // selected; selecting it loads the template.
-                    updateTemplateNameComboBox();
+                    UpdateTemplateNameComboBox();
                     comboBoxEx_TemplateName.SelectedIndex = comboBoxEx_TemplateName.FindStringExact(t.TemplateName);
                 }
                 catch (Exception ex)
@@ -313,8 +313,8 @@ namespace VelmeTec
         // A template listed below the cassette section header is a cassette template.
         private bool IsCassetteTemplate()
         {
-            return (comboBoxEx_TemplateName.SelectedIndex > cassetteTemplateSectionIndex()) &&
-                   (cassetteTemplateSectionIndex() != -1);
+            return (comboBoxEx_TemplateName.SelectedIndex > CassetteTemplateSectionIndex()) &&
+                   (CassetteTemplateSectionIndex() != -1);
         }
 
         private void ShowPreview()
@@ -402,7 +402,7 @@ namespace VelmeTec
             }
         }
 
-        private void ButtonX_AddBarcodeComponentClick(object sender, EventArgs e)
+        private void ButtonXAddBarcodeComponentClick(object sender, EventArgs e)
         {
             _trace.LogMsg("buttonX_AddBarcode_Click");
             try
@@ -551,8 +551,8 @@ namespace VelmeTec
 
             // The same range as MoveComponentX/Y; a component outside it shows at the edge.
             _fUpdatingUI = true;
-            hScrollBarAdv_locationX.Maximum = IsCassetteTemplate() ? _selectedSize.Width : 260;
-            vScrollBarAdv_locationY.Maximum = IsCassetteTemplate() ? _selectedSize.Height : 200;
+            hScrollBarAdv_locationX.Maximum = IsCassetteTemplate() ? _selectedSize.Width : SVGTemplate.SlideTemplateSize.Width;
+            vScrollBarAdv_locationY.Maximum = IsCassetteTemplate() ? _selectedSize.Height : SVGTemplate.SlideTemplateSize.Height;
             hScrollBarAdv_locationX.Value = Math.Max(hScrollBarAdv_locationX.Minimum, Math.Min(component.LocationX, hScrollBarAdv_locationX.Maximum));
             vScrollBarAdv_locationY.Value = Math.Max(vScrollBarAdv_locationY.Minimum, Math.Min(component.LocationY, vScrollBarAdv_locationY.Maximum));
             textBoxX_LocX.Text = component.LocationX.ToString(CultureInfo.InvariantCulture);
@@ -889,9 +889,9 @@ namespace VelmeTec
                 textBoxX_TextListText.Text = "";
                 UpdateTextListButtonsUI();
             }
-            catch (Exception exep)
+            catch (Exception ex)
             {
-                Excpt.Log(_trace, exep.Message, true);
+                Excpt.Log(_trace, ex.Message, true);
             }
         }
 

@@ -73,7 +73,7 @@ namespace VelmeTec
                 // Answering Yes adds the item anyway.
                 if (!_svgT.IsDataOKforBarcode(listViewEx_Components.SelectedItems[0].Text, out threw,out message))
                 {
-                    //not enough data or an exception was thrown
+                    //too much data or an exception was thrown
                     if (threw)
                     {
                         if (MessageBox.Show(this, message + "\n" + _myString.Get("BarcodeTooMuchData"), _myString.Get("Warning"), MessageBoxButtons.YesNo) == DialogResult.No)
@@ -380,9 +380,8 @@ namespace VelmeTec
                 {
                     comboBoxEx_imagesListSlideType.Items.Clear();
                 }
-                // cassetteTemplateSectionIndex() is -1 when there is no cassette section. Only
-                // templates listed after that index get cassette types.
-                if (comboBoxEx_TemplateName.SelectedIndex > cassetteTemplateSectionIndex() && cassetteTemplateSectionIndex() != -1)
+                // Only templates listed after the cassette section header get cassette types.
+                if (IsCassetteTemplate())
                 {
                     listViewEx_imagesList.Columns[2].Text = "Type";
                     // The file is read from
@@ -393,14 +392,14 @@ namespace VelmeTec
                     {
                         using (FileStream fileStream = new FileStream(descriptionsTextPath, FileMode.Open, FileAccess.Read))
                         {
-                            using (StreamReader sw = new StreamReader(fileStream))
+                            using (StreamReader reader = new StreamReader(fileStream))
                             {
-                                while (!sw.EndOfStream)
+                                while (!reader.EndOfStream)
                                 {
                                     // Trailing '$' characters are stripped. Every line, blank ones
                                     // included, becomes one entry, so line order sets the stored
                                     // type number: the first line is type 1.
-                                    string line = sw.ReadLine().TrimEnd(new[] {'$'});
+                                    string line = reader.ReadLine().TrimEnd(new[] {'$'});
                                     if (line != null)
                                     {
                                         comboBoxEx_imagesListSlideType.Items.Add(line);
@@ -438,11 +437,11 @@ namespace VelmeTec
                 UpdateImagesListButtonsUI();
                 groupPanel_LocationScroll.SendToBack();
             }
-            catch (Exception exep)
+            catch (Exception ex)
             {
                 // Any failure leaves the tab partly initialised, because the steps after the
                 // throwing one are skipped.
-                Excpt.Log(_trace, exep.Message, false);
+                Excpt.Log(_trace, ex.Message, false);
             }
         }
         private void InitImageListForShapes()
@@ -483,14 +482,13 @@ namespace VelmeTec
                 string colorName = Colors.ComboBoxName(Colors.ColorInSVG(option.color));
                 // Text is the option name and the second argument is the image key.
                 listViewEx_imagesList.Items.Add(option.name, colorName);
-                int newIndex = listViewEx_imagesList.Items.Count;
-                listViewEx_imagesList.Items[newIndex - 1].SubItems.Add(option.copies.ToString());
-                listViewEx_imagesList.Items[newIndex - 1].SubItems.Add(option.slideType.ToString());
+                int count = listViewEx_imagesList.Items.Count;
+                listViewEx_imagesList.Items[count - 1].SubItems.Add(option.copies.ToString());
+                listViewEx_imagesList.Items[count - 1].SubItems.Add(option.slideType.ToString());
             }
 
             //Setting the incrementing checkbox
-            SVGShape tempShape = (SVGShape)_svgT.CurrentComponent;
-            checkBoxX_IncrementingImageList.Checked = tempShape.Incrementing;
+            checkBoxX_IncrementingImageList.Checked = _svgT.CurrentComponent.Incrementing;
         }
         private void InitImageListForImages()
         {
@@ -559,14 +557,13 @@ namespace VelmeTec
             foreach (ImagesListOption option in myImageList)
             {
                 listViewEx_imagesList.Items.Add(option.name, option.path);
-                int newIndex = listViewEx_imagesList.Items.Count;
-                listViewEx_imagesList.Items[newIndex - 1].SubItems.Add(option.copies.ToString());
-                listViewEx_imagesList.Items[newIndex - 1].SubItems.Add(option.slideType.ToString());
+                int count = listViewEx_imagesList.Items.Count;
+                listViewEx_imagesList.Items[count - 1].SubItems.Add(option.copies.ToString());
+                listViewEx_imagesList.Items[count - 1].SubItems.Add(option.slideType.ToString());
             }
 
             //Setting the incrementing checkbox
-            SVGImage tempImage = (SVGImage)_svgT.CurrentComponent;
-            checkBoxX_IncrementingImageList.Checked = tempImage.Incrementing;
+            checkBoxX_IncrementingImageList.Checked = _svgT.CurrentComponent.Incrementing;
         }
 
         private void ButtonXImagesListAddItemClick(object sender, EventArgs e)
@@ -577,8 +574,8 @@ namespace VelmeTec
                 // The combo index is 0-based and the stored type is 1-based: the third entry gives
                 // 3. A type of 0 marks that copies and type were not set. Copies are still taken
                 // from the input either way.
-                int sliceType = comboBoxEx_imagesListSlideType.SelectedIndex + 1;
-                if (!checkBoxX_imagesListSetCopies.Checked) sliceType = 0;
+                int slideType = comboBoxEx_imagesListSlideType.SelectedIndex + 1;
+                if (!checkBoxX_imagesListSetCopies.Checked) slideType = 0;
 
                 if (_svgT.CurrentComponent.ComponentType == SVGComponentType.Image)
                 {
@@ -590,12 +587,12 @@ namespace VelmeTec
                     {
                         File.Copy(_dataFolderImages + comboBox_imagesList.Text, imageName, false);
                     }
-                    _svgT.AddImagesOptionsToList(textBoxX_imagesListName.Text, comboBox_imagesList.Text, copies, sliceType);
+                    _svgT.AddImagesOptionsToList(textBoxX_imagesListName.Text, comboBox_imagesList.Text, copies, slideType);
                     //Add items to list view
                     listViewEx_imagesList.Items.Add(textBoxX_imagesListName.Text, comboBox_imagesList.Text);
-                    int newIndex = listViewEx_imagesList.Items.Count;
-                    listViewEx_imagesList.Items[newIndex - 1].SubItems.Add(copies.ToString());
-                    listViewEx_imagesList.Items[newIndex - 1].SubItems.Add(sliceType.ToString());
+                    int count = listViewEx_imagesList.Items.Count;
+                    listViewEx_imagesList.Items[count - 1].SubItems.Add(copies.ToString());
+                    listViewEx_imagesList.Items[count - 1].SubItems.Add(slideType.ToString());
                 }
                 else
                 {
@@ -603,13 +600,13 @@ namespace VelmeTec
                     _trace.LogMsg(@"button to add color shape to list");
                     // The cast relies on the combo holding colours in AvailColors order, as filled
                     // in InitImageListForShapes.
-                    _svgT.AddShapesOptionsToList(textBoxX_imagesListName.Text, (AvailColors)comboBox_shapesListColors.SelectedIndex, copies, sliceType);
+                    _svgT.AddShapesOptionsToList(textBoxX_imagesListName.Text, (AvailColors)comboBox_shapesListColors.SelectedIndex, copies, slideType);
                     //Add items to list view
                     string colorName = Colors.ComboBoxName((AvailColors)comboBox_shapesListColors.SelectedIndex);
                     listViewEx_imagesList.Items.Add(textBoxX_imagesListName.Text, colorName);
-                    int newIndex = listViewEx_imagesList.Items.Count;
-                    listViewEx_imagesList.Items[newIndex - 1].SubItems.Add(copies.ToString());
-                    listViewEx_imagesList.Items[newIndex - 1].SubItems.Add(sliceType.ToString());
+                    int count = listViewEx_imagesList.Items.Count;
+                    listViewEx_imagesList.Items[count - 1].SubItems.Add(copies.ToString());
+                    listViewEx_imagesList.Items[count - 1].SubItems.Add(slideType.ToString());
                     listViewEx_imagesList.Refresh();
                 }
 
@@ -619,12 +616,12 @@ namespace VelmeTec
                 UpdateImageListAddButtonUI();
                 UpdateImagesListButtonsUI();
             }
-            catch (Exception exep)
+            catch (Exception ex)
             {
-                Excpt.Log(_trace, exep.Message, true);
+                Excpt.Log(_trace, ex.Message, true);
             }
         }
-        private void ComboBoxImageSelectionDrawItem(object sender, DrawItemEventArgs e)
+        private void ComboBoxImagesListDrawItem(object sender, DrawItemEventArgs e)
         {
             Graphics g = e.Graphics;
             Rectangle rectangle = e.Bounds;
@@ -639,7 +636,7 @@ namespace VelmeTec
                 using (SolidBrush brush = new SolidBrush(Color.FromArgb(64, 64, 64)))
                 {
                     //Drawing string
-                    g.DrawString(text, font, brush, (float)rectangle.X, (float)rectangle.Top);
+                    g.DrawString(text, font, brush, rectangle.X, rectangle.Top);
                     //Drawing image
                     g.DrawImage(imageIcon, rectangle.Width - rectangle.Height - 10, rectangle.Y, rectangle.Height - 5, rectangle.Height - 5);
                 }
@@ -762,9 +759,9 @@ namespace VelmeTec
                     }
                     UpdateImagesListButtonsUI();
                 }
-                catch (Exception exep)
+                catch (Exception ex)
                 {
-                    Excpt.Log(_trace, exep.Message, true);
+                    Excpt.Log(_trace, ex.Message, true);
                 }
 
             }
@@ -775,12 +772,12 @@ namespace VelmeTec
         }
 
         //Create color squares for shapes
-        private Image CreateColorSquare(AvailColors mycolor, int width, int height)
+        private Image CreateColorSquare(AvailColors color, int width, int height)
         {
             // The returned bitmap belongs to the caller.
             Bitmap image = new Bitmap(width, height);
             using (Graphics graphics = Graphics.FromImage(image))
-            using (SolidBrush brush = new SolidBrush(Colors.ColorValue(mycolor)))
+            using (SolidBrush brush = new SolidBrush(Colors.ColorValue(color)))
             {
                 graphics.FillRectangle(brush, 0, 0, width, height);
                 graphics.DrawImage(image, 0, 0);
@@ -802,7 +799,7 @@ namespace VelmeTec
                 using (SolidBrush brush = new SolidBrush(Color.FromArgb(64, 64, 64)))
                 {
                     //Drawing string
-                    g.DrawString(text, font, brush, (float)rectangle.X, (float)rectangle.Top);
+                    g.DrawString(text, font, brush, rectangle.X, rectangle.Top);
                     //Drawing image
                     g.DrawImage(imageIcon, rectangle.Width - rectangle.Height - 10, rectangle.Y, rectangle.Height - 5, rectangle.Height - 5);
                 }

@@ -163,7 +163,7 @@ namespace VelmeTec
         {
             try
             {
-                int tempExportCount = 0;  //Check for success
+                int exportedCount = 0;  //Check for success
                 // The destination is CommonApplicationData\CompanyName\OEMPrintingAppName, with
                 // separate Templates and TemplatesCassette subfolders.
                 string commonAppDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData)
@@ -236,23 +236,23 @@ namespace VelmeTec
                                     File.Copy(file, Path.Combine(dstTemplatesFolder, filename), true);
                             }
 
-                            tempExportCount++;
+                            exportedCount++;
                         }
                     }
                 }
 
                 // The count picks the singular or plural message. When nothing was exported, the
                 // dialog stays open so the user can choose again.
-                if (tempExportCount == 1)
+                if (exportedCount == 1)
                 {
                     MessageBoxEx.Show(this, string.Format(_myString.Get("ExportedTemplateToPTLab"), Properties.Settings.Default.OEMPrintingAppName), _myString.Get("Success"));
                 }
-                else if (tempExportCount > 1)
+                else if (exportedCount > 1)
                 {
                     MessageBoxEx.Show(this, string.Format(_myString.Get("ExportedTemplatesToPTLab"), Properties.Settings.Default.OEMPrintingAppName), _myString.Get("Success"));
                 }
 
-                if (tempExportCount > 0)
+                if (exportedCount > 0)
                 {
                     Close();
                 }

@@ -111,18 +111,18 @@ namespace VelmeTec
         private void ButtonXImageBrowseClick(object sender, EventArgs e)
         {
             //Select images to copy to Images folder
-            OpenFileDialog fileDialog1 = new OpenFileDialog
+            OpenFileDialog fileDialog = new OpenFileDialog
             {
                 Filter = @"Images (*.BMP;*.JPG;*.GIF;*.PNG;*.TIF)|*.BMP;*.JPG;*.GIF;*.PNG;*.TIF|All files (*.*)|*.*",
                 Multiselect = true,
                 Title = _myString.Get("BrowseForImages")
             };
 
-            if (fileDialog1.ShowDialog() == DialogResult.OK)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 string lastImg = comboBox_imageSelection.Text;
 
-                foreach (string selPhoto in fileDialog1.FileNames)
+                foreach (string selPhoto in fileDialog.FileNames)
                 {
                     bool overwrite = false;
 
@@ -189,7 +189,7 @@ namespace VelmeTec
                 try
                 {
                     using (Image imgToPaint = Image.FromFile(_imagesFolder + img))
-                    using (var grayFont = new Font("Microsoft Sans Serif", 12, FontStyle.Regular, GraphicsUnit.Point, (0)))
+                    using (var grayFont = new Font("Microsoft Sans Serif", 12, FontStyle.Regular, GraphicsUnit.Point, 0))
                     using (var grayBrush = new SolidBrush(Color.FromArgb(64, 64, 64)))
                     {
                         g.DrawString(img, grayFont, grayBrush, rec.X, rec.Top);

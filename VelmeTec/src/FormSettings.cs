@@ -12,8 +12,7 @@ namespace VelmeTec
         private readonly TracerST _trace;
         private readonly LanguagesST _language;
 
-        public event LanguageChangedEventHandler LanguageChanged;
-        public delegate void LanguageChangedEventHandler(object sender, EventArgs e);
+        public event EventHandler LanguageChanged;
 
         public FormSettings()
         {
@@ -33,9 +32,9 @@ namespace VelmeTec
             {
                 _trace.LogError("Error loading App.ico. " + e.Message);
             }
-            // Stored values above 8 are not cast to eButtonColor, so the designer's
+            // Stored values above DarkOrange are not cast to eButtonColor, so the designer's
             // BlueWithBackground color table remains.
-            if (Properties.Settings.Default.OEMButtonColorStyle1 <= 8)
+            if (Properties.Settings.Default.OEMButtonColorStyle1 <= (uint)eButtonColor.DarkOrange)
                 buttonX_close.ColorTable = (eButtonColor)Properties.Settings.Default.OEMButtonColorStyle1;
             UpdateStrings();
         }
@@ -67,7 +66,7 @@ namespace VelmeTec
         private void UpdateStrings()
         {
             //  Form Title
-            Text = _myString.Get(string.Format("Settings"));
+            Text = _myString.Get("Settings");
             labelX_AppVersion.Text = Properties.Settings.Default.OEMAppTitle + " " + _myString.Get("Version") + ": " + Application.ProductVersion;
             checkBoxX_AutoBlackBar.Text = _myString.Get("AutoBlackBar");
             var sInfo = new SuperTooltipInfo { BodyText = _myString.Get("AutoBlackBarTooltip") };

@@ -43,7 +43,7 @@ namespace VelmeTec
             {
                 _trace.LogError("Error loading App.ico. " + e.Message);
             }
-            if (Properties.Settings.Default.OEMButtonColorStyle1 <= 8)
+            if (Properties.Settings.Default.OEMButtonColorStyle1 <= (uint)eButtonColor.DarkOrange)
                 buttonX_OK.ColorTable = (eButtonColor)Properties.Settings.Default.OEMButtonColorStyle1;
             InitStrings();
             _nameOK = false;
