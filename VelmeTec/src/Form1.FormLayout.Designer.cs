@@ -1,17 +1,4 @@
-using System;
-// ReSharper disable EmptyStatement
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.Windows.Forms;
-using System.ComponentModel;
-using System.Media;
-
-using Ionic.Zlib;
-using Svg;
-using System.Xml.Serialization;
-using DevComponents.DotNetBar;
-using M = DevComponents.DotNetBar.Metro;
 
 namespace VelmeTec
 {

@@ -1,17 +1,5 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.IO;
-using System.Windows.Forms;
 using DevComponents.DotNetBar.Metro.ColorTables;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
-using SvgComponents;
-using Ionic.Zip;
-using DevComponents.DotNetBar.Metro;
-using VelmeTec.Properties;
-using DevComponents.Editors;
 namespace VelmeTec
 {
     /// <summary>

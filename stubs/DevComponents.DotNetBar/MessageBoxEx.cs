@@ -25,7 +25,6 @@ namespace DevComponents.DotNetBar
                 label.Size = TextRenderer.MeasureText(label.Text, label.Font, new Size(600, 0), TextFormatFlags.WordBreak) + new Size(4, 4);
                 box.Controls.Add(label);
                 DialogResult[] results = buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.Yes, DialogResult.No }
-                    : buttons == MessageBoxButtons.YesNoCancel ? new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel }
                     : buttons == MessageBoxButtons.OKCancel ? new[] { DialogResult.OK, DialogResult.Cancel }
                     : new[] { DialogResult.OK };
                 // The buttons sit in a row below the text, right-aligned.
