@@ -631,8 +631,8 @@ namespace VelmeTec
             if (IsCassetteTemplate())
             {
                 // The maximum is reset on every move: the cassette label width for cassette
-                // templates, the slide label width otherwise. Values outside the range are ignored, so a drag stops
-                // at the edge.
+                // templates, the slide label width otherwise. Values outside the range are
+                // ignored, so a drag stops at the edge.
                 hScrollBarAdv_locationX.Maximum = _selectedSize.Width;
             }
             else
